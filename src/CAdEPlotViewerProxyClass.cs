@@ -1,0 +1,2514 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ECompositeViewer
+{
+    /// <summary>
+    /// This class is declared with ComImport, so it has no managed body. Constructing it with new
+    /// asks COM to create the object registered under this Guid, and every extern member is carried
+    /// out by that native object. If the Guid changes, creation fails or binds to a different
+    /// class, so it must match the registered class.
+    /// </summary>
+    [ComImport()]
+    [Guid("8EA5F84A-B87A-43AD-9F4D-90584338EBAB")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class CAdEPlotViewerProxyClass : IAdEPlotViewer2, CAdEPlotViewerProxy, IAdEPlotViewer, IAdPageViewer2, IAdViewer, IAdComProxy
+    {
+        /// <summary>
+        /// Each DispId is the identity used by late-bound IDispatch callers. Renaming a member is
+        /// harmless, but changing a DispId makes scripted or dynamic callers reach a different
+        /// member or none at all.
+        /// </summary>
+        [DispId(101)]
+        public virtual extern void ShowPrintDialog();
+
+        /// <summary>
+        /// The string is marshalled as a BSTR. A null reference arrives at the native side as a
+        /// null BSTR, not as an empty string.
+        /// </summary>
+        [DispId(103)]
+        public virtual extern void NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
+
+        /// <summary>
+        /// The command name travels as a BSTR, and the native viewer decides which names it
+        /// accepts.
+        /// </summary>
+        [DispId(104)]
+        public virtual extern void ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
+
+        /// <summary>
+        /// The rectangle is given as left, top, right, bottom in integer device units, and the
+        /// device context is passed as a plain int handle value. The print methods further down
+        /// take their extents in a different order, left, bottom, right, top, so the arguments must
+        /// not be copied between the two kinds of call without reordering.
+        /// </summary>
+        [DispId(105)]
+        public virtual extern void DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
+
+        /// <summary>
+        /// The leading underscore matches the name in the type library. The DispId keeps its
+        /// binding whatever the managed name looks like.
+        /// </summary>
+        [DispId(300)]
+        public virtual extern void _GoBack();
+
+        [DispId(301)]
+        public virtual extern void _GoForward();
+
+        [DispId(302)]
+        public virtual extern void _SaveHistory();
+
+        [DispId(303)]
+        public virtual extern void _ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
+
+        /// <summary>
+        /// This is ExecuteCommand with an extra integer argument, passed by value. Its meaning is
+        /// defined by the native viewer for each command.
+        /// </summary>
+        [DispId(108)]
+        public virtual extern void ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
+
+        /// <summary>
+        /// The ReservedMethod and ReservedProperty members hold places in the interface layout.
+        /// Removing or reordering them shifts every later member and breaks calls made through the
+        /// interface. Their DispIds run without gaps from 421 to 440 and must keep doing so.
+        /// </summary>
+        [DispId(421)]
+        public virtual extern void ReservedMethod01();
+
+        [DispId(422)]
+        public virtual extern void ReservedMethod02();
+
+        [DispId(423)]
+        public virtual extern void ReservedMethod03();
+
+        [DispId(424)]
+        public virtual extern void ReservedMethod04();
+
+        [DispId(425)]
+        public virtual extern void ReservedMethod05();
+
+        [DispId(426)]
+        public virtual extern void ReservedMethod06();
+
+        [DispId(427)]
+        public virtual extern void ReservedMethod07();
+
+        [DispId(428)]
+        public virtual extern void ReservedMethod08();
+
+        [DispId(429)]
+        public virtual extern void ReservedMethod09();
+
+        [DispId(430)]
+        public virtual extern void ReservedMethod10();
+
+        [DispId(431)]
+        public virtual extern void ReservedMethod11();
+
+        [DispId(432)]
+        public virtual extern void ReservedMethod12();
+
+        [DispId(433)]
+        public virtual extern void ReservedMethod13();
+
+        [DispId(434)]
+        public virtual extern void ReservedMethod14();
+
+        [DispId(435)]
+        public virtual extern void ReservedMethod15();
+
+        [DispId(436)]
+        public virtual extern void ReservedMethod16();
+
+        [DispId(437)]
+        public virtual extern void ReservedMethod17();
+
+        [DispId(438)]
+        public virtual extern void ReservedMethod18();
+
+        [DispId(439)]
+        public virtual extern void ReservedMethod19();
+
+        [DispId(440)]
+        public virtual extern void ReservedMethod20();
+
+        /// <summary>
+        /// The extents are in the order left, bottom, right, top as doubles, for example 0, 0, 100,
+        /// 50 for a region 100 wide and 50 high. The device context is passed by reference as a
+        /// _RemotableHandle, the marshalled form of wireHDC. rectClient is a tagRECT passed by
+        /// value, so the native side gets a copy.
+        /// </summary>
+        [DispId(1101)]
+        public virtual extern void Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
+
+        /// <summary>
+        /// This is the same extents order as Print, but the device context is a plain int instead
+        /// of a remotable handle.
+        /// </summary>
+        [DispId(1102)]
+        public virtual extern void PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
+
+        [DispId(1103)]
+        public virtual extern void RestoreColors();
+
+        /// <summary>
+        /// The hit test uses integer x and y coordinates and returns an IDispatch. The managed
+        /// result is a runtime callable wrapper, and the caller must check it for null before use.
+        /// </summary>
+        [DispId(1104)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Select([In] int nX, [In] int nY);
+
+        [DispId(1105)]
+        public virtual extern void SetBlackAndWhite();
+
+        [DispId(1106)]
+        public virtual extern void SetClearScale();
+
+        [DispId(1107)]
+        public virtual extern void SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
+
+        /// <summary>
+        /// bShow travels as a VARIANT_BOOL, the default for bool parameters in COM interop.
+        /// </summary>
+        [DispId(1108)]
+        public virtual extern void ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
+
+        [DispId(1109)]
+        public virtual extern void SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
+
+        /// <summary>
+        /// OLE_COLOR values are laid out as 0x00BBGGRR, so pure red is 0x000000FF and pure blue is
+        /// 0x00FF0000. A value whose high byte is 0x80 names a system colour index instead of an
+        /// RGB value.
+        /// </summary>
+        [DispId(1110)]
+        public virtual extern void SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
+
+        /// <summary>
+        /// Both points are VARIANTs. DstPoint is In and Out, so the native side may replace the
+        /// object the caller passed in.
+        /// </summary>
+        [DispId(1111)]
+        public virtual extern void TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
+
+        /// <summary>
+        /// The source is a single double passed by reference and the result comes back through a
+        /// single out double. SrcType and DstType are integer selectors whose values are defined by
+        /// the native viewer.
+        /// </summary>
+        [DispId(1112)]
+        public virtual extern void TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
+
+        [DispId(1113)]
+        public virtual extern void TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
+
+        /// <summary>
+        /// This call returns only when the native viewer reports the current page as loaded.
+        /// </summary>
+        [DispId(1114)]
+        public virtual extern void WaitForPageLoaded();
+
+        /// <summary>
+        /// TypeLibFunc(64) is FHidden. The member stays callable but is not shown by type browsers
+        /// or IntelliSense.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1301)]
+        public virtual extern void _AbortPageLoad();
+
+        /// <summary>
+        /// bApplicationShutdown lets the native side tell an abort during shutdown apart from an
+        /// ordinary abort.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1302)]
+        public virtual extern void _AbortDocumentLoad([In] bool bApplicationShutdown);
+
+        [TypeLibFunc(64)]
+        [DispId(1303)]
+        public virtual extern void _DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
+
+        /// <summary>
+        /// bHandled is passed by reference but marked In only. The marshaler copies the value in
+        /// and does not copy back a change made by the native side.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1304)]
+        public virtual extern void _DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        [DispId(1305)]
+        public virtual extern void _DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        [DispId(1306)]
+        public virtual extern void _DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        /// <summary>
+        /// X and Y are integers, and bHandled follows the same In-only rule as in _DoExecuteURL.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1307)]
+        public virtual extern void _DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        [DispId(1308)]
+        public virtual extern void _DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        [DispId(1309)]
+        public virtual extern void _DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        [DispId(1310)]
+        public virtual extern void _LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
+
+        /// <summary>
+        /// Both coordinates are In and Out, so they are converted in place. Callers must pass
+        /// variables they expect to be overwritten.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1311)]
+        public virtual extern void _PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
+
+        /// <summary>
+        /// This variant of Print adds flags for the background page, for keeping the aspect ratio
+        /// and for the outside edges. outSideEdges is a single byte, so only values from 0 to 255
+        /// can be passed.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1312)]
+        public virtual extern void _Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
+
+        /// <summary>
+        /// This is the inverse direction of _PaperToScreen, and it also overwrites X and Y in
+        /// place.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(1313)]
+        public virtual extern void _ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
+
+        /// <summary>
+        /// The thread handle travels as a VARIANT, not as an IntPtr, so the caller must box the
+        /// handle.
+        /// </summary>
+        [DispId(1314)]
+        [TypeLibFunc(64)]
+        public virtual extern void _SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
+
+        /// <summary>
+        /// State and Data are VARIANTs. Their expected types are defined per item by the native
+        /// viewer.
+        /// </summary>
+        [DispId(1404)]
+        [TypeLibFunc(64)]
+        public virtual extern void _CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
+
+        [DispId(1405)]
+        [TypeLibFunc(64)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object _GetToolStack();
+
+        [DispId(1406)]
+        [TypeLibFunc(64)]
+        public virtual extern void _InvalidateControl();
+
+        [DispId(1407)]
+        [TypeLibFunc(64)]
+        public virtual extern void _GetPreferences();
+
+        [DispId(1408)]
+        [TypeLibFunc(64)]
+        public virtual extern void _PutPreferences();
+
+        [DispId(1409)]
+        [TypeLibFunc(64)]
+        public virtual extern void _RestoreDefaultPreferences();
+
+        [DispId(1410)]
+        [TypeLibFunc(64)]
+        public virtual extern void _SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
+
+        [DispId(1411)]
+        [TypeLibFunc(64)]
+        public virtual extern void _ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        [DispId(1412)]
+        [TypeLibFunc(64)]
+        public virtual extern void _ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        /// <summary>
+        /// Unlike the other string parameters, Name is marshalled as LPWStr, a pointer to a
+        /// null-terminated UTF-16 string. Text after an embedded null character is not seen by the
+        /// native side.
+        /// </summary>
+        [DispId(1413)]
+        [TypeLibFunc(64)]
+        public virtual extern void _UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
+
+        /// <summary>
+        /// TypeLibFunc(65) is FHidden combined with FRestricted, so scripting clients cannot bind
+        /// this member. The put__ and get__ names expose a property's accessors as ordinary
+        /// methods.
+        /// </summary>
+        [DispId(1414)]
+        [TypeLibFunc(65)]
+        public virtual extern void put__MarkupStatusHighlightVisible([In] bool Visible);
+
+        /// <summary>
+        /// The getter returns its value through an out parameter instead of a return value.
+        /// </summary>
+        [DispId(1415)]
+        [TypeLibFunc(65)]
+        public virtual extern void get__MarkupStatusHighlightVisible(out bool Visible);
+
+        [TypeLibFunc(64)]
+        [DispId(2300)]
+        public virtual extern void _SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
+
+        /// <summary>
+        /// This explicit implementation serves only the IAdEPlotViewer2 interface. It carries
+        /// DispId 2301, while the public _CndUpdateUiItem carries 1404, so each interface
+        /// dispatches to its own entry.
+        /// </summary>
+        [DispId(2301)]
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer2._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
+
+        /// <summary>
+        /// hwndFocus is a window handle boxed in a VARIANT.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(2302)]
+        public virtual extern void _CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
+
+        [TypeLibFunc(64)]
+        [DispId(2303)]
+        public virtual extern void _ClearLayerExpressions();
+
+        [DispId(2101)]
+        public virtual extern void EnableCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool vbState);
+
+        [DispId(2102)]
+        public virtual extern void SetCommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool vbState);
+
+        /// <summary>
+        /// Unlike the bool flags elsewhere, pbhandled is an int passed by reference.
+        /// </summary>
+        [DispId(2103)]
+        public virtual extern void DoExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal, [In] ref int pbhandled);
+
+        /// <summary>
+        /// The methods named get__ are indexed property getters written as methods. Each takes a
+        /// command name and returns whether that command is enabled, shown or toggled.
+        /// </summary>
+        [TypeLibFunc(64)]
+        [DispId(2204)]
+        public virtual extern bool get__CommandEnabled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
+
+        [TypeLibFunc(64)]
+        [DispId(2205)]
+        public virtual extern bool get__CommandShown([In] [MarshalAs(UnmanagedType.BStr)] string Command);
+
+        [TypeLibFunc(64)]
+        [DispId(2206)]
+        public virtual extern bool get__CommandToggled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
+
+        /// <summary>
+        /// vbBlock is passed along with each grouped call, and _FireEventGroup sends the group that
+        /// the _AddGroup calls built up.
+        /// </summary>
+        [DispId(2304)]
+        [TypeLibFunc(64)]
+        public virtual extern void _DoEventGroup([In] [MarshalAs(UnmanagedType.Struct)] object vData, [In] bool vbBlock);
+
+        [TypeLibFunc(64)]
+        [DispId(2305)]
+        public virtual extern void _FireEventGroup([In] bool vbBlock);
+
+        [TypeLibFunc(64)]
+        [DispId(2306)]
+        public virtual extern void _AddGroupShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
+
+        [TypeLibFunc(64)]
+        [DispId(2307)]
+        public virtual extern void _AddGroupEnableUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
+
+        [DispId(2308)]
+        [TypeLibFunc(64)]
+        public virtual extern void _AddGroupToggleUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
+
+        /// <summary>
+        /// All the menu-item text fields are BSTRs. lIndex and lEnabled are plain integers, not
+        /// bools.
+        /// </summary>
+        [DispId(2309)]
+        [TypeLibFunc(64)]
+        public virtual extern void _AddGroupContextMenuItem([In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] [MarshalAs(UnmanagedType.BStr)] string Image, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] [MarshalAs(UnmanagedType.BStr)] string Mnemonic, [In] [MarshalAs(UnmanagedType.BStr)] string Shortcut, [In] int lIndex, [In] int lEnabled);
+
+        [TypeLibFunc(64)]
+        [DispId(2310)]
+        public virtual extern void _AddGroupSetContextMenuLocation([In] int lVal);
+
+        [TypeLibFunc(64)]
+        [DispId(2311)]
+        public virtual extern void _AddGroupShowContextMenu();
+
+        [DispId(2312)]
+        [TypeLibFunc(64)]
+        public virtual extern void _DisableToolSwitchingBetweenDocuments();
+
+        /// <summary>
+        /// Colour properties are uint values marshalled as OLE_COLOR, using the same 0x00BBGGRR
+        /// layout as SwapColors.
+        /// </summary>
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.BackColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.EmbedSourceDocument
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// SourcePath takes and returns a BSTR. Its meaning is defined by the native viewer.
+        /// </summary>
+        extern string IAdEPlotViewer.SourcePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>
+        /// Read-only property that returns an IDispatch wrapper. A caller that needs the native
+        /// object released at a known time must release the wrapper itself.
+        /// </summary>
+        extern object IAdEPlotViewer.Viewer
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern void IAdEPlotViewer.ShowPrintDialog();
+
+        extern void IAdEPlotViewer.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
+
+        extern void IAdEPlotViewer.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
+
+        extern void IAdEPlotViewer.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
+
+        extern object IAdEPlotViewer._ActiveWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern object IAdEPlotViewer._ClientWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdEPlotViewer._DocumentParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdEPlotViewer._HistoryParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdEPlotViewer._LocalFilePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Write-only property that accepts a COM stream as IUnknown. Nothing can read the value
+        /// back through this interface.
+        /// </summary>
+        extern object IAdEPlotViewer._SourceStream
+        {
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IUnknown)]
+            set;
+        }
+
+        extern string IAdEPlotViewer._ViewerParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern void IAdEPlotViewer._GoBack();
+
+        extern void IAdEPlotViewer._GoForward();
+
+        extern void IAdEPlotViewer._SaveHistory();
+
+        extern void IAdEPlotViewer._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
+
+        extern object IAdEPlotViewer.DocumentHandler
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IAdEPlotViewer.DocumentType
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern void IAdEPlotViewer.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.GradientBackgroundColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.GradientBackgroundEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ContextMenu
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.CanvasEmpty
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// This reserved property is a read-write VARIANT slot kept for layout. The rule from
+        /// ReservedMethod01 applies: its position must not move.
+        /// </summary>
+        extern object IAdEPlotViewer.ReservedProperty05
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty06
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty07
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty08
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty09
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty10
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty11
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty12
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty13
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty14
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty15
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty16
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty17
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty18
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty19
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ReservedProperty20
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern void IAdEPlotViewer.ReservedMethod01();
+
+        extern void IAdEPlotViewer.ReservedMethod02();
+
+        extern void IAdEPlotViewer.ReservedMethod03();
+
+        extern void IAdEPlotViewer.ReservedMethod04();
+
+        extern void IAdEPlotViewer.ReservedMethod05();
+
+        extern void IAdEPlotViewer.ReservedMethod06();
+
+        extern void IAdEPlotViewer.ReservedMethod07();
+
+        extern void IAdEPlotViewer.ReservedMethod08();
+
+        extern void IAdEPlotViewer.ReservedMethod09();
+
+        extern void IAdEPlotViewer.ReservedMethod10();
+
+        extern void IAdEPlotViewer.ReservedMethod11();
+
+        extern void IAdEPlotViewer.ReservedMethod12();
+
+        extern void IAdEPlotViewer.ReservedMethod13();
+
+        extern void IAdEPlotViewer.ReservedMethod14();
+
+        extern void IAdEPlotViewer.ReservedMethod15();
+
+        extern void IAdEPlotViewer.ReservedMethod16();
+
+        extern void IAdEPlotViewer.ReservedMethod17();
+
+        extern void IAdEPlotViewer.ReservedMethod18();
+
+        extern void IAdEPlotViewer.ReservedMethod19();
+
+        extern void IAdEPlotViewer.ReservedMethod20();
+
+        extern object IAdEPlotViewer.Document
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer.DocumentLoaded
+        {
+            get;
+        }
+
+        extern string IAdEPlotViewer.DocumentName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer.HighlightLinks
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.HyperlinkColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.HyperlinkTooltipsVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdEPlotViewer.Layers
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IAdEPlotViewer.Links
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer.LinksEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.MarkupsVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdEPlotViewer.MissingFonts
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IAdEPlotViewer.NamedViews
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer.NotifyMissingFonts
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.ObjectHighlightColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern object IAdEPlotViewer.ObjectNodes
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.ObjectSelectedColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        /// <summary>
+        /// Page is a VARIANT, so it may hold a number or another type depending on what the native
+        /// side accepts.
+        /// </summary>
+        extern object IAdEPlotViewer.Page
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdEPlotViewer.Pages
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer.PageLoaded
+        {
+            get;
+        }
+
+        /// <summary>
+        /// PanIncrement and ZoomIncrement are plain 32-bit integers. The native viewer sets their
+        /// units and valid range.
+        /// </summary>
+        extern int IAdEPlotViewer.PanIncrement
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdEPlotViewer.PaperColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.PaperVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.SingleClickHyperlink
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.TilesVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.ToolbarVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer.UserInterfaceEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// View is read and written as an IDispatch object. The hidden _View property further down
+        /// carries the same kind of information as a BSTR.
+        /// </summary>
+        extern object IAdEPlotViewer.View
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern int IAdEPlotViewer.ZoomIncrement
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern void IAdEPlotViewer.Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
+
+        extern void IAdEPlotViewer.PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
+
+        extern void IAdEPlotViewer.RestoreColors();
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IAdEPlotViewer.Select([In] int nX, [In] int nY);
+
+        extern void IAdEPlotViewer.SetBlackAndWhite();
+
+        extern void IAdEPlotViewer.SetClearScale();
+
+        extern void IAdEPlotViewer.SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
+
+        extern void IAdEPlotViewer.ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
+
+        extern void IAdEPlotViewer.SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
+
+        extern void IAdEPlotViewer.SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
+
+        extern void IAdEPlotViewer.TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
+
+        extern void IAdEPlotViewer.TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
+
+        extern void IAdEPlotViewer.TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
+
+        extern void IAdEPlotViewer.WaitForPageLoaded();
+
+        /// <summary>
+        /// Hidden members of the explicit interface keep TypeLibFunc(64) on each accessor, because
+        /// the attribute applies to the accessor and not to the property.
+        /// </summary>
+        extern string IAdEPlotViewer._ConfigDir
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Write-only hidden setter. The value cannot be read back through this interface.
+        /// </summary>
+        extern string IAdEPlotViewer._DocumentName
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern bool IAdEPlotViewer._EnableOpen
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer._EnablePrint
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern object IAdEPlotViewer._FrameWindow
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer._IsPrinting
+        {
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        extern bool IAdEPlotViewer._IsGreeking
+        {
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        /// <summary>
+        /// _LayersOff and _LayersOn are strings read and written as BSTRs. Their syntax is defined
+        /// by the native viewer.
+        /// </summary>
+        extern string IAdEPlotViewer._LayersOff
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdEPlotViewer._LayersOn
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdEPlotViewer._LocalizedResourceHandle
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdEPlotViewer._PageDescriptor
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>
+        /// This is a COM parameterized property. In C# it appears as an indexer over paramsType and
+        /// can be reached only through a cast to the interface.
+        /// </summary>
+        extern string IAdEPlotViewer.this[[In] int paramsType]
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdEPlotViewer._SourcePath
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdEPlotViewer._StateManager
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        /// <summary>
+        /// A bool property marshalled as VARIANT_BOOL, with the hidden flag on both accessors.
+        /// </summary>
+        extern bool IAdEPlotViewer._StreamWhenLoading
+        {
+            [TypeLibFunc(64)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern bool IAdEPlotViewer._TilesEnabled
+        {
+            [TypeLibFunc(64)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern string IAdEPlotViewer._View
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._AbortPageLoad();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._AbortDocumentLoad([In] bool bApplicationShutdown);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
+
+        extern object IAdEPlotViewer._Canvas
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// Write-only setter flagged hidden and restricted (65), so scripting clients cannot bind
+        /// it.
+        /// </summary>
+        extern string IAdEPlotViewer._FileName
+        {
+            [TypeLibFunc(65)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdEPlotViewer._SelectedSheets
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
+
+        [TypeLibFunc(64)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object IAdEPlotViewer._GetToolStack();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._InvalidateControl();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._GetPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._PutPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._RestoreDefaultPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
+
+        [TypeLibFunc(65)]
+        extern void IAdEPlotViewer.put__MarkupStatusHighlightVisible([In] bool Visible);
+
+        [TypeLibFunc(65)]
+        extern void IAdEPlotViewer.get__MarkupStatusHighlightVisible(out bool Visible);
+
+        /// <summary>
+        /// The layer expression is a BSTR. _ClearLayerExpressions removes the expressions it has
+        /// set.
+        /// </summary>
+        extern string IAdEPlotViewer.LayersExpression
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdEPlotViewer._CommandMap
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// These setters are write-only. They take the layer list as a literal string.
+        /// </summary>
+        extern string IAdEPlotViewer._LiteralLayersOn
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdEPlotViewer._LiteralLayersOff
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
+
+        [TypeLibFunc(64)]
+        extern void IAdEPlotViewer._ClearLayerExpressions();
+
+        /// <summary>
+        /// The IAdPageViewer2 block repeats the IAdEPlotViewer members, so casts to the older
+        /// interface keep working. Each declaration here must stay identical to the one in the
+        /// interface.
+        /// </summary>
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.BackColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdPageViewer2.EmbedSourceDocument
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern string IAdPageViewer2.SourcePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdPageViewer2.Viewer
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern void IAdPageViewer2.ShowPrintDialog();
+
+        extern void IAdPageViewer2.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
+
+        extern void IAdPageViewer2.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
+
+        extern void IAdPageViewer2.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
+
+        extern object IAdPageViewer2._ActiveWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern object IAdPageViewer2._ClientWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdPageViewer2._DocumentParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdPageViewer2._HistoryParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdPageViewer2._LocalFilePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern object IAdPageViewer2._SourceStream
+        {
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IUnknown)]
+            set;
+        }
+
+        extern string IAdPageViewer2._ViewerParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern void IAdPageViewer2._GoBack();
+
+        extern void IAdPageViewer2._GoForward();
+
+        extern void IAdPageViewer2._SaveHistory();
+
+        extern void IAdPageViewer2._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
+
+        extern object IAdPageViewer2.DocumentHandler
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IAdPageViewer2.DocumentType
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern void IAdPageViewer2.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.GradientBackgroundColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdPageViewer2.GradientBackgroundEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2.ContextMenu
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern bool IAdPageViewer2.CanvasEmpty
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty05
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty06
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty07
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty08
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty09
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty10
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty11
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty12
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty13
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty14
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty15
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty16
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty17
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty18
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty19
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.ReservedProperty20
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern void IAdPageViewer2.ReservedMethod01();
+
+        extern void IAdPageViewer2.ReservedMethod02();
+
+        extern void IAdPageViewer2.ReservedMethod03();
+
+        extern void IAdPageViewer2.ReservedMethod04();
+
+        extern void IAdPageViewer2.ReservedMethod05();
+
+        extern void IAdPageViewer2.ReservedMethod06();
+
+        extern void IAdPageViewer2.ReservedMethod07();
+
+        extern void IAdPageViewer2.ReservedMethod08();
+
+        extern void IAdPageViewer2.ReservedMethod09();
+
+        extern void IAdPageViewer2.ReservedMethod10();
+
+        extern void IAdPageViewer2.ReservedMethod11();
+
+        extern void IAdPageViewer2.ReservedMethod12();
+
+        extern void IAdPageViewer2.ReservedMethod13();
+
+        extern void IAdPageViewer2.ReservedMethod14();
+
+        extern void IAdPageViewer2.ReservedMethod15();
+
+        extern void IAdPageViewer2.ReservedMethod16();
+
+        extern void IAdPageViewer2.ReservedMethod17();
+
+        extern void IAdPageViewer2.ReservedMethod18();
+
+        extern void IAdPageViewer2.ReservedMethod19();
+
+        extern void IAdPageViewer2.ReservedMethod20();
+
+        extern object IAdPageViewer2.Document
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdPageViewer2.DocumentLoaded
+        {
+            get;
+        }
+
+        extern string IAdPageViewer2.DocumentName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern bool IAdPageViewer2.HighlightLinks
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.HyperlinkColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdPageViewer2.HyperlinkTooltipsVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2.Layers
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IAdPageViewer2.Links
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdPageViewer2.LinksEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2.MarkupsVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2.MissingFonts
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IAdPageViewer2.NamedViews
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdPageViewer2.NotifyMissingFonts
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.ObjectHighlightColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern object IAdPageViewer2.ObjectNodes
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.ObjectSelectedColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern object IAdPageViewer2.Page
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdPageViewer2.Pages
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool IAdPageViewer2.PageLoaded
+        {
+            get;
+        }
+
+        extern int IAdPageViewer2.PanIncrement
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdPageViewer2.PaperColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdPageViewer2.PaperVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2.SingleClickHyperlink
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2.TilesVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2.ToolbarVisible
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2.UserInterfaceEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2.View
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern int IAdPageViewer2.ZoomIncrement
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern void IAdPageViewer2.Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
+
+        extern void IAdPageViewer2.PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
+
+        extern void IAdPageViewer2.RestoreColors();
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        extern object IAdPageViewer2.Select([In] int nX, [In] int nY);
+
+        extern void IAdPageViewer2.SetBlackAndWhite();
+
+        extern void IAdPageViewer2.SetClearScale();
+
+        extern void IAdPageViewer2.SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
+
+        extern void IAdPageViewer2.ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
+
+        extern void IAdPageViewer2.SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
+
+        extern void IAdPageViewer2.SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
+
+        extern void IAdPageViewer2.TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
+
+        extern void IAdPageViewer2.TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
+
+        extern void IAdPageViewer2.TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
+
+        extern void IAdPageViewer2.WaitForPageLoaded();
+
+        extern string IAdPageViewer2._ConfigDir
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdPageViewer2._DocumentName
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern bool IAdPageViewer2._EnableOpen
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2._EnablePrint
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern object IAdPageViewer2._FrameWindow
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern bool IAdPageViewer2._IsPrinting
+        {
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        extern bool IAdPageViewer2._IsGreeking
+        {
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        extern string IAdPageViewer2._LayersOff
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdPageViewer2._LayersOn
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdPageViewer2._LocalizedResourceHandle
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdPageViewer2._PageDescriptor
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdPageViewer2.this[[In] int paramsType]
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IAdPageViewer2._SourcePath
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdPageViewer2._StateManager
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern bool IAdPageViewer2._StreamWhenLoading
+        {
+            [TypeLibFunc(64)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern bool IAdPageViewer2._TilesEnabled
+        {
+            [TypeLibFunc(64)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            set;
+        }
+
+        extern string IAdPageViewer2._View
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._AbortPageLoad();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._AbortDocumentLoad([In] bool bApplicationShutdown);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
+
+        extern object IAdPageViewer2._Canvas
+        {
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdPageViewer2._FileName
+        {
+            [TypeLibFunc(65)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdPageViewer2._SelectedSheets
+        {
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
+
+        [TypeLibFunc(64)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object IAdPageViewer2._GetToolStack();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._InvalidateControl();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._GetPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._PutPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._RestoreDefaultPreferences();
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
+
+        [TypeLibFunc(64)]
+        extern void IAdPageViewer2._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
+
+        [TypeLibFunc(65)]
+        extern void IAdPageViewer2.put__MarkupStatusHighlightVisible([In] bool Visible);
+
+        [TypeLibFunc(65)]
+        extern void IAdPageViewer2.get__MarkupStatusHighlightVisible(out bool Visible);
+
+        /// <summary>
+        /// The IAdViewer block is the base surface. It has no hidden members and no layer members.
+        /// </summary>
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdViewer.BackColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdViewer.EmbedSourceDocument
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern string IAdViewer.SourcePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IAdViewer.Viewer
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern void IAdViewer.ShowPrintDialog();
+
+        extern void IAdViewer.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
+
+        extern void IAdViewer.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
+
+        extern void IAdViewer.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
+
+        extern object IAdViewer._ActiveWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern object IAdViewer._ClientWindow
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IAdViewer._DocumentParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdViewer._HistoryParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IAdViewer._LocalFilePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern object IAdViewer._SourceStream
+        {
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IUnknown)]
+            set;
+        }
+
+        extern string IAdViewer._ViewerParams
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern void IAdViewer._GoBack();
+
+        extern void IAdViewer._GoForward();
+
+        extern void IAdViewer._SaveHistory();
+
+        extern void IAdViewer._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
+
+        extern object IAdViewer.DocumentHandler
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IAdViewer.DocumentType
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern void IAdViewer.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IAdViewer.GradientBackgroundColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [param: In]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern bool IAdViewer.GradientBackgroundEnabled
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdViewer.ContextMenu
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern bool IAdViewer.CanvasEmpty
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty05
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty06
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty07
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty08
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty09
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty10
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty11
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty12
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty13
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty14
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty15
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty16
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty17
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IAdViewer.ReservedProperty18
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        /// <summary>
+        /// Accessor order inside a C# property does not affect the interface layout, so set can
+        /// appear before get here without effect.
+        /// </summary>
+        extern object IAdViewer.ReservedProperty19
+        {
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern object IAdViewer.ReservedProperty20
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern void IAdViewer.ReservedMethod01();
+
+        extern void IAdViewer.ReservedMethod02();
+
+        extern void IAdViewer.ReservedMethod03();
+
+        extern void IAdViewer.ReservedMethod04();
+
+        extern void IAdViewer.ReservedMethod05();
+
+        extern void IAdViewer.ReservedMethod06();
+
+        extern void IAdViewer.ReservedMethod07();
+
+        extern void IAdViewer.ReservedMethod08();
+
+        extern void IAdViewer.ReservedMethod09();
+
+        extern void IAdViewer.ReservedMethod10();
+
+        extern void IAdViewer.ReservedMethod11();
+
+        extern void IAdViewer.ReservedMethod12();
+
+        extern void IAdViewer.ReservedMethod13();
+
+        extern void IAdViewer.ReservedMethod14();
+
+        extern void IAdViewer.ReservedMethod15();
+
+        extern void IAdViewer.ReservedMethod16();
+
+        extern void IAdViewer.ReservedMethod17();
+
+        extern void IAdViewer.ReservedMethod18();
+
+        extern void IAdViewer.ReservedMethod19();
+
+        extern void IAdViewer.ReservedMethod20();
+    }
+}

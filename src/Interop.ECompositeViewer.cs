@@ -1,0 +1,241 @@
+namespace ECompositeViewer
+{
+
+
+	/// <summary>
+	/// One instance per subscribed handler; it holds a single delegate, and the other stays null.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public sealed class IDataChangeCommandReceiverEvents_SinkHelper : IDataChangeCommandReceiverEvents
+	{
+		public IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler m_OnRedoStateChangeDelegate = null;
+		public IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler m_OnUndoStateChangeDelegate = null;
+		/// <summary>
+		/// This is the cookie Advise returned for this sink; Unadvise needs it to detach exactly
+		/// this sink.
+		/// </summary>
+		public int m_dwCookie = 0;
+
+		internal IDataChangeCommandReceiverEvents_SinkHelper()
+		{
+		}
+
+		public void OnRedoStateChange(bool a)
+		{
+			// A sink made for an undo handler also gets redo calls; the null check makes it ignore
+			// them.
+			if (m_OnRedoStateChangeDelegate != null)
+				m_OnRedoStateChangeDelegate(a);
+			else
+				return;
+		}
+
+		public void OnUndoStateChange(bool a)
+		{
+			if (m_OnUndoStateChangeDelegate != null)
+				m_OnUndoStateChangeDelegate(a);
+			else
+				return;
+		}
+
+	} // IDataChangeCommandReceiverEvents_SinkHelper
+
+
+	internal sealed partial class IDataChangeCommandReceiverEvents_EventProvider : global::ECompositeViewer.IDataChangeCommandReceiverEvents_Event, global::System.IDisposable
+	{
+		/// <summary>
+		/// The connection point and sink list are created on the first add and cleared when the
+		/// last sink is removed.
+		/// </summary>
+		private global::System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer = null;
+		private global::System.Collections.ArrayList m_aEventSinkHelpers = null;
+		private global::System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint = null;
+
+
+		private void Init()
+		{
+			global::System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
+			// This is the interface ID passed to FindConnectionPoint; it has to match the
+			// component's outgoing event interface.
+			global::System.Guid g = new global::System.Guid(new byte[] { 167, 239, 158, 28, 34, 116, 186, 71, 180, 118, 186, 75, 184, 226, 180, 204 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+			m_ConnectionPoint = tmp;
+			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+		} // Init
+
+		public void add_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler a)
+		{
+			// add and remove lock the same instance so the list and connection point change
+			// together.
+			lock(this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = new global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper();
+				int dwCookie;
+				// Each subscriber gets its own sink and its own Advise, so the component calls
+				// every sink for every event, whichever handler that sink holds.
+				m_ConnectionPoint.Advise(sh, out(dwCookie));
+				sh.m_dwCookie = dwCookie;
+				sh.m_OnRedoStateChangeDelegate = a;
+				m_aEventSinkHelpers.Add(sh);
+			}
+		} // add_OnRedoStateChange
+
+		public void remove_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler a)
+		{
+			lock(this)
+			{
+				// len is read once; that is sound only because the loop breaks right after the
+				// first RemoveAt.
+				int len = m_aEventSinkHelpers.Count;
+				for (int i=0; i < len; i++ )
+				{
+					global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = (global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if ((sh.m_OnRedoStateChangeDelegate != null) && (sh.m_OnRedoStateChangeDelegate.Equals(a)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sh.m_dwCookie);
+						// len was read before RemoveAt, so a value of 1 means this sink was the
+						// last one; releasing the connection point and dropping the list makes the
+						// next add call Init again.
+						if (len == 1)
+						{
+							global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						// Only the first matching sink is removed, so a handler added twice has to
+						// be removed twice.
+						break;
+					}
+				} // for
+			}
+		} // remove_OnRedoStateChange
+
+		public void add_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler a)
+		{
+			lock(this)
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = new global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sh, out(dwCookie));
+				sh.m_dwCookie = dwCookie;
+				sh.m_OnUndoStateChangeDelegate = a;
+				m_aEventSinkHelpers.Add(sh);
+			}
+		} // add_OnUndoStateChange
+
+		public void remove_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler a)
+		{
+			lock(this)
+			{
+				int len = m_aEventSinkHelpers.Count;
+				for (int i=0; i < len; i++ )
+				{
+					global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = (global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if ((sh.m_OnUndoStateChangeDelegate != null) && (sh.m_OnUndoStateChangeDelegate.Equals(a)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sh.m_dwCookie);
+						if (len == 1)
+						{
+							global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				} // for
+			}
+		} // remove_OnUndoStateChange
+
+		/// <summary>
+		/// The container has to implement UCOMIConnectionPointContainer or the cast throws
+		/// InvalidCastException; no connection is made until the first add.
+		/// </summary>
+		public IDataChangeCommandReceiverEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.UCOMIConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			// Stops the garbage collector from finalizing this object again after Dispose has
+			// cleaned up.
+			global::System.GC.SuppressFinalize(this);
+		} // Dispose
+
+	} // IDataChangeCommandReceiverEvents_EventProvider
+
+
+	/// <summary>
+	/// The CLR creates this class through COM from the GUID; the extern members have no managed
+	/// body.
+	/// </summary>
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("C9CAA002-DC74-4162-945C-E2ED14BD485F")]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public class CAdBookmarkClass : global::ECompositeViewer.IAdBookmark, global::ECompositeViewer.CAdBookmark
+	{
+		[global::System.Runtime.InteropServices.DispId(101)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _SetDwfBookmark([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object pVal);
+
+	} // CAdBookmarkClass
+
+
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("1B7C91EC-8DA9-4B07-954E-286821712C2B")]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public class CAdDocumentProxyClass : global::ECompositeViewer.IAdDocument, global::ECompositeViewer.CAdDocumentProxy, global::ECompositeViewer.IAdComProxy
+	{
+		/// <summary>
+		/// The DispId values must match the component's type library, or late-bound calls reach the
+		/// wrong member.
+		/// </summary>
+		[global::System.Runtime.InteropServices.DispId(100)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void Load();
+
+		[global::System.Runtime.InteropServices.DispId(101)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void Stop([global::System.Runtime.InteropServices.In] int nDwfResultCode);
+
+		/// <summary>
+		/// FHidden keeps these members out of type-library browsers; they can still be called.
+		/// </summary>
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[global::System.Runtime.InteropServices.DispId(201)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _ThreadHandle(out int pVal);
+
+		[global::System.Runtime.InteropServices.DispId(202)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _HasPassword(out bool pVal);
+
+		[global::System.Runtime.InteropServices.DispId(301)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _Suspend();
+
+		[global::System.Runtime.InteropServices.DispId(302)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _Resume();
+
+		[global::System.Runtime.InteropServices.DispId(303)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void _SetReload();
+
+	} // CAdDocumentProxyClass
+} // ECompositeViewer
