@@ -232,6 +232,10 @@ namespace ECompositeViewer
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Receive([In()][MarshalAs(UnmanagedType.Interface)] IDataChangeCommand Command);
+
+		public virtual extern event IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler OnRedoStateChange;
+
+		public virtual extern event IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler OnUndoStateChange;
 	}
 
 	public enum ViewHistoryCmd_Params
