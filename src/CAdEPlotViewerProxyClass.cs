@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace ECompositeViewer
@@ -21,6 +22,7 @@ namespace ECompositeViewer
         /// member or none at all.
         /// </summary>
         [DispId(101)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowPrintDialog();
 
         /// <summary>
@@ -28,6 +30,7 @@ namespace ECompositeViewer
         /// null BSTR, not as an empty string.
         /// </summary>
         [DispId(103)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
 
         /// <summary>
@@ -35,6 +38,7 @@ namespace ECompositeViewer
         /// accepts.
         /// </summary>
         [DispId(104)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
 
         /// <summary>
@@ -44,6 +48,7 @@ namespace ECompositeViewer
         /// not be copied between the two kinds of call without reordering.
         /// </summary>
         [DispId(105)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
 
         /// <summary>
@@ -51,15 +56,19 @@ namespace ECompositeViewer
         /// binding whatever the managed name looks like.
         /// </summary>
         [DispId(300)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _GoBack();
 
         [DispId(301)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _GoForward();
 
         [DispId(302)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SaveHistory();
 
         [DispId(303)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
 
         /// <summary>
@@ -67,6 +76,7 @@ namespace ECompositeViewer
         /// defined by the native viewer for each command.
         /// </summary>
         [DispId(108)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
 
         /// <summary>
@@ -75,63 +85,83 @@ namespace ECompositeViewer
         /// interface. Their DispIds run without gaps from 421 to 440 and must keep doing so.
         /// </summary>
         [DispId(421)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod01();
 
         [DispId(422)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod02();
 
         [DispId(423)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod03();
 
         [DispId(424)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod04();
 
         [DispId(425)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod05();
 
         [DispId(426)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod06();
 
         [DispId(427)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod07();
 
         [DispId(428)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod08();
 
         [DispId(429)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod09();
 
         [DispId(430)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod10();
 
         [DispId(431)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod11();
 
         [DispId(432)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod12();
 
         [DispId(433)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod13();
 
         [DispId(434)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod14();
 
         [DispId(435)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod15();
 
         [DispId(436)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod16();
 
         [DispId(437)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod17();
 
         [DispId(438)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod18();
 
         [DispId(439)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod19();
 
         [DispId(440)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ReservedMethod20();
 
         /// <summary>
@@ -141,6 +171,7 @@ namespace ECompositeViewer
         /// value, so the native side gets a copy.
         /// </summary>
         [DispId(1101)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
 
         /// <summary>
@@ -148,9 +179,11 @@ namespace ECompositeViewer
         /// of a remotable handle.
         /// </summary>
         [DispId(1102)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
 
         [DispId(1103)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RestoreColors();
 
         /// <summary>
@@ -159,24 +192,30 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1104)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object Select([In] int nX, [In] int nY);
 
         [DispId(1105)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetBlackAndWhite();
 
         [DispId(1106)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetClearScale();
 
         [DispId(1107)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
 
         /// <summary>
         /// bShow travels as a VARIANT_BOOL, the default for bool parameters in COM interop.
         /// </summary>
         [DispId(1108)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
 
         [DispId(1109)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
 
         /// <summary>
@@ -185,6 +224,7 @@ namespace ECompositeViewer
         /// RGB value.
         /// </summary>
         [DispId(1110)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
 
         /// <summary>
@@ -192,6 +232,7 @@ namespace ECompositeViewer
         /// object the caller passed in.
         /// </summary>
         [DispId(1111)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
 
         /// <summary>
@@ -200,15 +241,18 @@ namespace ECompositeViewer
         /// the native viewer.
         /// </summary>
         [DispId(1112)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
 
         [DispId(1113)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
 
         /// <summary>
         /// This call returns only when the native viewer reports the current page as loaded.
         /// </summary>
         [DispId(1114)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void WaitForPageLoaded();
 
         /// <summary>
@@ -217,6 +261,7 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1301)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AbortPageLoad();
 
         /// <summary>
@@ -225,10 +270,12 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1302)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AbortDocumentLoad([In] bool bApplicationShutdown);
 
         [TypeLibFunc(64)]
         [DispId(1303)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
 
         /// <summary>
@@ -237,14 +284,17 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1304)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
         [DispId(1305)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
         [DispId(1306)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         /// <summary>
@@ -252,18 +302,22 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1307)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
         [DispId(1308)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
         [DispId(1309)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
         [DispId(1310)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
 
         /// <summary>
@@ -272,6 +326,7 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1311)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
 
         /// <summary>
@@ -281,6 +336,7 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1312)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
 
         /// <summary>
@@ -289,6 +345,7 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(1313)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
 
         /// <summary>
@@ -297,6 +354,7 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1314)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
         /// <summary>
@@ -305,39 +363,48 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1404)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
         [DispId(1405)]
         [TypeLibFunc(64)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object _GetToolStack();
 
         [DispId(1406)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _InvalidateControl();
 
         [DispId(1407)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _GetPreferences();
 
         [DispId(1408)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _PutPreferences();
 
         [DispId(1409)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _RestoreDefaultPreferences();
 
         [DispId(1410)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
         [DispId(1411)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [DispId(1412)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         /// <summary>
@@ -347,6 +414,7 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1413)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
         /// <summary>
@@ -356,6 +424,7 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1414)]
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void put__MarkupStatusHighlightVisible([In] bool Visible);
 
         /// <summary>
@@ -363,42 +432,40 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(1415)]
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void get__MarkupStatusHighlightVisible(out bool Visible);
 
         [TypeLibFunc(64)]
         [DispId(2300)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
-
-        /// <summary>
-        /// This explicit implementation serves only the IAdEPlotViewer2 interface. It carries
-        /// DispId 2301, while the public _CndUpdateUiItem carries 1404, so each interface
-        /// dispatches to its own entry.
-        /// </summary>
-        [DispId(2301)]
-        [TypeLibFunc(64)]
-        extern void IAdEPlotViewer2._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
         /// <summary>
         /// hwndFocus is a window handle boxed in a VARIANT.
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(2302)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
 
         [TypeLibFunc(64)]
         [DispId(2303)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ClearLayerExpressions();
 
         [DispId(2101)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnableCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool vbState);
 
         [DispId(2102)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool vbState);
 
         /// <summary>
         /// Unlike the bool flags elsewhere, pbhandled is an int passed by reference.
         /// </summary>
         [DispId(2103)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DoExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal, [In] ref int pbhandled);
 
         /// <summary>
@@ -407,14 +474,17 @@ namespace ECompositeViewer
         /// </summary>
         [TypeLibFunc(64)]
         [DispId(2204)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandEnabled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
 
         [TypeLibFunc(64)]
         [DispId(2205)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandShown([In] [MarshalAs(UnmanagedType.BStr)] string Command);
 
         [TypeLibFunc(64)]
         [DispId(2206)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandToggled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
 
         /// <summary>
@@ -423,22 +493,27 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(2304)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoEventGroup([In] [MarshalAs(UnmanagedType.Struct)] object vData, [In] bool vbBlock);
 
         [TypeLibFunc(64)]
         [DispId(2305)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _FireEventGroup([In] bool vbBlock);
 
         [TypeLibFunc(64)]
         [DispId(2306)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
         [TypeLibFunc(64)]
         [DispId(2307)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupEnableUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
         [DispId(2308)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupToggleUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
         /// <summary>
@@ -447,18 +522,22 @@ namespace ECompositeViewer
         /// </summary>
         [DispId(2309)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupContextMenuItem([In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] [MarshalAs(UnmanagedType.BStr)] string Image, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] [MarshalAs(UnmanagedType.BStr)] string Mnemonic, [In] [MarshalAs(UnmanagedType.BStr)] string Shortcut, [In] int lIndex, [In] int lEnabled);
 
         [TypeLibFunc(64)]
         [DispId(2310)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupSetContextMenuLocation([In] int lVal);
 
         [TypeLibFunc(64)]
         [DispId(2311)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupShowContextMenu();
 
         [DispId(2312)]
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DisableToolSwitchingBetweenDocuments();
 
         /// <summary>
@@ -469,16 +548,20 @@ namespace ECompositeViewer
         extern uint IAdEPlotViewer.BackColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.EmbedSourceDocument
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -488,9 +571,11 @@ namespace ECompositeViewer
         extern string IAdEPlotViewer.SourcePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -501,44 +586,54 @@ namespace ECompositeViewer
         extern object IAdEPlotViewer.Viewer
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ShowPrintDialog();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
 
         extern object IAdEPlotViewer._ActiveWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdEPlotViewer._ClientWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdEPlotViewer._DocumentParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdEPlotViewer._HistoryParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdEPlotViewer._LocalFilePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -550,70 +645,88 @@ namespace ECompositeViewer
         {
             [param: In]
             [param: MarshalAs(UnmanagedType.IUnknown)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern string IAdEPlotViewer._ViewerParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._GoBack();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._GoForward();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SaveHistory();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
 
         extern object IAdEPlotViewer.DocumentHandler
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdEPlotViewer.DocumentType
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
 
         [ComAliasName("stdole.OLE_COLOR")]
         extern uint IAdEPlotViewer.GradientBackgroundColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.GradientBackgroundEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ContextMenu
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.CanvasEmpty
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -624,208 +737,265 @@ namespace ECompositeViewer
         extern object IAdEPlotViewer.ReservedProperty05
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty06
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty07
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty08
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty09
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty10
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty11
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty12
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty13
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty14
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty15
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty16
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty17
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty18
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty19
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ReservedProperty20
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod01();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod02();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod03();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod04();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod05();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod06();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod07();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod08();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod09();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod10();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod11();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod12();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod13();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod14();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod15();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod16();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod17();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod18();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod19();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ReservedMethod20();
 
         extern object IAdEPlotViewer.Document
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer.DocumentLoaded
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdEPlotViewer.DocumentName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer.HighlightLinks
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -833,61 +1003,75 @@ namespace ECompositeViewer
         extern uint IAdEPlotViewer.HyperlinkColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.HyperlinkTooltipsVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.Layers
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdEPlotViewer.Links
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer.LinksEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.MarkupsVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.MissingFonts
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdEPlotViewer.NamedViews
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer.NotifyMissingFonts
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -895,15 +1079,18 @@ namespace ECompositeViewer
         extern uint IAdEPlotViewer.ObjectHighlightColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.ObjectNodes
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -911,9 +1098,11 @@ namespace ECompositeViewer
         extern uint IAdEPlotViewer.ObjectSelectedColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -924,20 +1113,24 @@ namespace ECompositeViewer
         extern object IAdEPlotViewer.Page
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdEPlotViewer.Pages
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer.PageLoaded
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -947,8 +1140,10 @@ namespace ECompositeViewer
         /// </summary>
         extern int IAdEPlotViewer.PanIncrement
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -956,44 +1151,56 @@ namespace ECompositeViewer
         extern uint IAdEPlotViewer.PaperColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.PaperVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.SingleClickHyperlink
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.TilesVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.ToolbarVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer.UserInterfaceEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1004,46 +1211,64 @@ namespace ECompositeViewer
         extern object IAdEPlotViewer.View
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern int IAdEPlotViewer.ZoomIncrement
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.RestoreColors();
 
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdEPlotViewer.Select([In] int nX, [In] int nY);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.SetBlackAndWhite();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.SetClearScale();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.WaitForPageLoaded();
 
         /// <summary>
@@ -1054,6 +1279,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1065,6 +1291,7 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1072,6 +1299,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1079,6 +1307,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1086,18 +1315,21 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer._IsPrinting
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer._IsGreeking
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1109,10 +1341,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1120,10 +1354,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1131,6 +1367,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1138,10 +1375,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1153,10 +1392,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1164,10 +1405,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1175,10 +1418,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1188,18 +1433,22 @@ namespace ECompositeViewer
         extern bool IAdEPlotViewer._StreamWhenLoading
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdEPlotViewer._TilesEnabled
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1207,59 +1456,76 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._AbortPageLoad();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._AbortDocumentLoad([In] bool bApplicationShutdown);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
         extern object IAdEPlotViewer._Canvas
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1272,6 +1538,7 @@ namespace ECompositeViewer
             [TypeLibFunc(65)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1280,44 +1547,57 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
         [TypeLibFunc(64)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdEPlotViewer._GetToolStack();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._InvalidateControl();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._GetPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._PutPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._RestoreDefaultPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.put__MarkupStatusHighlightVisible([In] bool Visible);
 
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.get__MarkupStatusHighlightVisible(out bool Visible);
 
         /// <summary>
@@ -1327,9 +1607,11 @@ namespace ECompositeViewer
         extern string IAdEPlotViewer.LayersExpression
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1337,6 +1619,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1348,6 +1631,7 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1356,16 +1640,20 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ClearLayerExpressions();
 
         /// <summary>
@@ -1377,69 +1665,85 @@ namespace ECompositeViewer
         extern uint IAdPageViewer2.BackColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.EmbedSourceDocument
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern string IAdPageViewer2.SourcePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.Viewer
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ShowPrintDialog();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
 
         extern object IAdPageViewer2._ActiveWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdPageViewer2._ClientWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2._DocumentParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2._HistoryParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2._LocalFilePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1447,278 +1751,353 @@ namespace ECompositeViewer
         {
             [param: In]
             [param: MarshalAs(UnmanagedType.IUnknown)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern string IAdPageViewer2._ViewerParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._GoBack();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._GoForward();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._SaveHistory();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
 
         extern object IAdPageViewer2.DocumentHandler
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2.DocumentType
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
 
         [ComAliasName("stdole.OLE_COLOR")]
         extern uint IAdPageViewer2.GradientBackgroundColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.GradientBackgroundEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ContextMenu
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.CanvasEmpty
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty05
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty06
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty07
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty08
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty09
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty10
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty11
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty12
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty13
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty14
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty15
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty16
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty17
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty18
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty19
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ReservedProperty20
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod01();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod02();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod03();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod04();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod05();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod06();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod07();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod08();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod09();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod10();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod11();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod12();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod13();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod14();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod15();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod16();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod17();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod18();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod19();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ReservedMethod20();
 
         extern object IAdPageViewer2.Document
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2.DocumentLoaded
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2.DocumentName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2.HighlightLinks
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1726,61 +2105,75 @@ namespace ECompositeViewer
         extern uint IAdPageViewer2.HyperlinkColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.HyperlinkTooltipsVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.Layers
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdPageViewer2.Links
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2.LinksEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.MarkupsVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.MissingFonts
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdPageViewer2.NamedViews
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2.NotifyMissingFonts
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1788,15 +2181,18 @@ namespace ECompositeViewer
         extern uint IAdPageViewer2.ObjectHighlightColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.ObjectNodes
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1804,36 +2200,44 @@ namespace ECompositeViewer
         extern uint IAdPageViewer2.ObjectSelectedColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.Page
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.Pages
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2.PageLoaded
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern int IAdPageViewer2.PanIncrement
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1841,96 +2245,127 @@ namespace ECompositeViewer
         extern uint IAdPageViewer2.PaperColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.PaperVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.SingleClickHyperlink
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.TilesVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.ToolbarVisible
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2.UserInterfaceEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdPageViewer2.View
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern int IAdPageViewer2.ZoomIncrement
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle hDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] tagRECT rectClient, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.PrintEx([In] int nDc, [In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.RestoreColors();
 
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdPageViewer2.Select([In] int nX, [In] int nY);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.SetBlackAndWhite();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.SetClearScale();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.SetView([In] double rLeft, [In] double rBottom, [In] double rRight, [In] double rTop);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.ShowCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] bool bShow);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.SimplePrint([In] bool bFullPage, [In] bool bWhiteBackground);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.SwapColors([In, ComAliasName("stdole.OLE_COLOR")] uint cOldColor, [In, ComAliasName("stdole.OLE_COLOR")] uint cNewColor);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.TransformPoint([In] [MarshalAs(UnmanagedType.Struct)] ref object SrcPoint, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object DstPoint);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.TransformPointC([In] int SrcType, [In] ref double SrcPnt, [In] int DstType, out double DstPnt);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.TransformPoint2([In] int SrcType, [In] double SrcX, [In] double SrcY, [In] double SrcZ, [In] int DstType, [MarshalAs(UnmanagedType.Struct)] out object DstX, [MarshalAs(UnmanagedType.Struct)] out object DstY, [MarshalAs(UnmanagedType.Struct)] out object DstZ);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.WaitForPageLoaded();
 
         extern string IAdPageViewer2._ConfigDir
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1939,6 +2374,7 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1946,6 +2382,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1953,6 +2390,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1960,18 +2398,21 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2._IsPrinting
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2._IsGreeking
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -1979,10 +2420,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -1990,10 +2433,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2001,6 +2446,7 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -2008,10 +2454,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2019,10 +2467,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2030,10 +2480,12 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2041,28 +2493,34 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2._StreamWhenLoading
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdPageViewer2._TilesEnabled
         {
             [TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2070,59 +2528,76 @@ namespace ECompositeViewer
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._AbortPageLoad();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._AbortDocumentLoad([In] bool bApplicationShutdown);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
         extern object IAdPageViewer2._Canvas
         {
             [TypeLibFunc(64)]
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -2131,6 +2606,7 @@ namespace ECompositeViewer
             [TypeLibFunc(65)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2139,44 +2615,57 @@ namespace ECompositeViewer
             [TypeLibFunc(64)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
         [TypeLibFunc(64)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdPageViewer2._GetToolStack();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._InvalidateControl();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._GetPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._PutPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._RestoreDefaultPreferences();
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.put__MarkupStatusHighlightVisible([In] bool Visible);
 
         [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.get__MarkupStatusHighlightVisible(out bool Visible);
 
         /// <summary>
@@ -2186,69 +2675,85 @@ namespace ECompositeViewer
         extern uint IAdViewer.BackColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdViewer.EmbedSourceDocument
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern string IAdViewer.SourcePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.Viewer
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ShowPrintDialog();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.NavigateToUrl([In] [MarshalAs(UnmanagedType.BStr)] string bstrUrl);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ExecuteCommand([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.DrawToDC([In] int nDc, [In] int nLeft, [In] int nTop, [In] int nRight, [In] int nBottom);
 
         extern object IAdViewer._ActiveWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdViewer._ClientWindow
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdViewer._DocumentParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdViewer._HistoryParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdViewer._LocalFilePath
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
@@ -2256,196 +2761,242 @@ namespace ECompositeViewer
         {
             [param: In]
             [param: MarshalAs(UnmanagedType.IUnknown)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern string IAdViewer._ViewerParams
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer._GoBack();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer._GoForward();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer._SaveHistory();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer._ShowHelp([In] [MarshalAs(UnmanagedType.BStr)] string bstrTopic);
 
         extern object IAdViewer.DocumentHandler
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdViewer.DocumentType
         {
             [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ExecuteCommandEx([In] [MarshalAs(UnmanagedType.BStr)] string bstrCommand, [In] int lVal);
 
         [ComAliasName("stdole.OLE_COLOR")]
         extern uint IAdViewer.GradientBackgroundColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdViewer.GradientBackgroundEnabled
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ContextMenu
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern bool IAdViewer.CanvasEmpty
         {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty05
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty06
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty07
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty08
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty09
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty10
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty11
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty12
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty13
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty14
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty15
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty16
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty17
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
         extern object IAdViewer.ReservedProperty18
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2457,58 +3008,82 @@ namespace ECompositeViewer
         {
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern object IAdViewer.ReservedProperty20
         {
             [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod01();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod02();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod03();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod04();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod05();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod06();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod07();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod08();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod09();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod10();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod11();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod12();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod13();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod14();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod15();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod16();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod17();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod18();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod19();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdViewer.ReservedMethod20();
     }
 }
