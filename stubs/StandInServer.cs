@@ -41,6 +41,7 @@ namespace ECompositeViewer.Stubs
 			Add<CAdViewerEvent_ShowUiItemClass>(table, typeof(ECompositeViewer.CAdViewerEvent_ShowUiItemClass));
 			Add<CAdViewerEvent_UpdateUiItemClass>(table, typeof(ECompositeViewer.CAdViewerEvent_UpdateUiItemClass));
 			Add<CAdBookmarkClass>(table, typeof(ECompositeViewer.CAdBookmarkClass));
+			Add<UndoableExecutingDataChangeCommandReceiverClass>(table, typeof(ECompositeViewer.UndoableExecutingDataChangeCommandReceiverClass));
 		}
 
 		/// <summary>

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using ECompositeViewer.Stubs;
+using Xunit;
+
+namespace ECompositeViewer.Tests
+{
+	public class UndoRedoEventTests
+	{
+		readonly UndoableExecutingDataChangeCommandReceiverClass receiver;
+		readonly Stubs.UndoableExecutingDataChangeCommandReceiverClass server;
+		readonly IDataChangeCommandReceiverEvents_EventProvider provider;
+		readonly List<string> heard = new List<string>();
+
+		public UndoRedoEventTests()
+		{
+			StandInServer.Register();
+			receiver = new UndoableExecutingDataChangeCommandReceiverClass();
+			server = StandInServer.Latest<Stubs.UndoableExecutingDataChangeCommandReceiverClass>();
+			// Mono does not create the provider behind the class's events, so the test creates it as
+			// the runtime would, with the receiver's connection-point container.
+			provider = new IDataChangeCommandReceiverEvents_EventProvider(server);
+		}
+
+		[Fact]
+		public void AHandlerHearsTheUndoStateChangeAfterACommandIsReceived()
+		{
+			IDataChangeCommandReceiverEvents_Event events = provider;
+			events.OnUndoStateChange += a => heard.Add("undo " + a);
+
+			receiver.Receive(new Command());
+
+			Assert.Equal(new[] { "undo True" }, heard);
+		}
+
+		[Fact]
+		public void EachHandlerHearsOnlyItsOwnEvent()
+		{
+			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
+			provider.add_OnRedoStateChange(a => heard.Add("redo " + a));
+
+			receiver.Receive(new Command());
+			server.Undo();
+
+			Assert.Equal(new[] { "undo True", "redo True", "undo False" }, heard);
+		}
+
+		[Fact]
+		public void AHandlerAddedTwiceIsCalledTwiceAndNeedsTwoRemoves()
+		{
+			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler handler = a => heard.Add("undo " + a);
+			provider.add_OnUndoStateChange(handler);
+			provider.add_OnUndoStateChange(handler);
+
+			receiver.Receive(new Command());
+			provider.remove_OnUndoStateChange(handler);
+			server.Undo();
+
+			Assert.Equal(new[] { "undo True", "undo True", "undo False" }, heard);
+			Assert.Equal(2, Assert.Single(server.Sinks).Key);
+			provider.remove_OnUndoStateChange(handler);
+			Assert.Empty(server.Sinks);
+		}
+
+		[Fact]
+		public void RemovingTheLastHandlerReleasesTheConnectionPointAndTheNextAddFindsItAgain()
+		{
+			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler first = a => heard.Add("first " + a);
+			provider.add_OnRedoStateChange(first);
+			provider.remove_OnRedoStateChange(first);
+
+			Assert.Empty(server.Sinks);
+			Assert.Equal(new object[] { 1 }, server.LastCall("Unadvise"));
+			// Mono hands the wrapper out with two references; the provider's release left one.
+			Assert.Equal(0, Marshal.ReleaseComObject(server.HandedOut[0]));
+
+			provider.add_OnRedoStateChange(a => heard.Add("second " + a));
+			receiver.Receive(new Command());
+			server.Undo();
+
+			Assert.Equal(2, server.HandedOut.Count);
+			Assert.Equal(new[] { "second True" }, heard);
+		}
+
+		[Fact]
+		public void DisposeUnadvisesEverySinkStillThere()
+		{
+			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
+			provider.add_OnRedoStateChange(a => heard.Add("redo " + a));
+
+			provider.Dispose();
+			receiver.Receive(new Command());
+
+			Assert.Empty(server.Sinks);
+			Assert.Empty(heard);
+			Assert.Equal(0, Marshal.ReleaseComObject(server.HandedOut[0]));
+		}
+
+		class Command : IDataChangeCommand
+		{
+		}
+	}
+}
