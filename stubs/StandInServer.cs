@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
 
 namespace ECompositeViewer.Stubs
 {
@@ -51,6 +52,17 @@ namespace ECompositeViewer.Stubs
 		{
 			lock (Created)
 				return Created.OfType<T>().Last();
+		}
+
+		/// <summary>
+		/// The count of references that Mono's wrapper of a COM object holds, which
+		/// Marshal.ReleaseComObject lowers. A wrapper made over an object that "new" already wraps
+		/// starts at two.
+		/// </summary>
+		public static int References(object wrapper)
+		{
+			var proxy = RemotingServices.GetRealProxy(wrapper);
+			return (int)proxy.GetType().GetField("ref_count", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(proxy);
 		}
 
 		static void Add<T>(Hashtable table, Type coclass) where T : StandIn, new()

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using ECompositeViewer.Stubs;
 using Xunit;
 
@@ -67,12 +66,12 @@ namespace ECompositeViewer.Tests
 		{
 			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler first = a => heard.Add("first " + a);
 			provider.add_OnRedoStateChange(first);
+			int references = StandInServer.References(server.HandedOut[0]);
 			provider.remove_OnRedoStateChange(first);
 
 			Assert.Empty(server.Sinks);
 			Assert.Equal(new object[] { 1 }, server.LastCall("Unadvise"));
-			// Mono hands the wrapper out with two references; the provider's release left one.
-			Assert.Equal(0, Marshal.ReleaseComObject(server.HandedOut[0]));
+			Assert.Equal(references - 1, StandInServer.References(server.HandedOut[0]));
 
 			provider.add_OnRedoStateChange(a => heard.Add("second " + a));
 			receiver.Receive(new Command());
@@ -87,13 +86,14 @@ namespace ECompositeViewer.Tests
 		{
 			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
 			provider.add_OnRedoStateChange(a => heard.Add("redo " + a));
+			int references = StandInServer.References(server.HandedOut[0]);
 
 			provider.Dispose();
 			receiver.Receive(new Command());
 
 			Assert.Empty(server.Sinks);
 			Assert.Empty(heard);
-			Assert.Equal(0, Marshal.ReleaseComObject(server.HandedOut[0]));
+			Assert.Equal(references - 1, StandInServer.References(server.HandedOut[0]));
 		}
 
 		class Command : IDataChangeCommand
