@@ -36,7 +36,6 @@ public interface IAdMarkupEditor {
 	/// </summary>
 	[DispId(105)]
 	void FireOnSaveEvent(
-		[In()]
 		[MarshalAs(UnmanagedType.BStr)]
 		ref string fileName,
 
@@ -45,7 +44,6 @@ public interface IAdMarkupEditor {
 		Object pCancel);
 	[DispId(106)]
 	void FireOnSaveAsEvent(
-		[In()]
 		[MarshalAs(UnmanagedType.BStr)]
 		ref string fileName,
 

@@ -19,7 +19,6 @@ public interface IAdMarkupEditorEvents {
 	/// </summary>
 	[DispId(1)]
 	void OnSave(
-		[In()]
 		[MarshalAs(UnmanagedType.BStr)]
 		ref string fileName,
 
@@ -28,7 +27,6 @@ public interface IAdMarkupEditorEvents {
 		Object pCancel);
 	[DispId(2)]
 	void OnSaveAs(
-		[In()]
 		[MarshalAs(UnmanagedType.BStr)]
 		ref string fileName,
 

@@ -204,7 +204,7 @@ namespace ECompositeViewer
 	public interface IAdServiceHandlerFinder
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetHandler([In][MarshalAs(UnmanagedType.Interface)] ref IAdServiceHandler ppiHandler);
+		void GetHandler([In, Out][MarshalAs(UnmanagedType.Interface)] ref IAdServiceHandler ppiHandler);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetHandler([In][MarshalAs(UnmanagedType.Interface)] IAdServiceHandler piHandler);

@@ -87,6 +87,8 @@ namespace ECompositeViewer
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				// len is read once; that is sound only because the loop breaks right after the
 				// first RemoveAt.
 				int len = m_aEventSinkHelpers.Count;
@@ -134,6 +136,8 @@ namespace ECompositeViewer
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int len = m_aEventSinkHelpers.Count;
 				for (int i=0; i < len; i++ )
 				{

@@ -82,6 +82,24 @@ namespace ECompositeViewer.Tests
 		}
 
 		[Fact]
+		public void RemovingAHandlerWhenNoneIsSubscribedIsIgnored()
+		{
+			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler undo = a => heard.Add("undo " + a);
+			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler redo = a => heard.Add("redo " + a);
+
+			provider.remove_OnUndoStateChange(undo);
+			provider.remove_OnRedoStateChange(redo);
+			provider.add_OnUndoStateChange(undo);
+			provider.remove_OnUndoStateChange(undo);
+			provider.remove_OnUndoStateChange(undo);
+			provider.remove_OnRedoStateChange(redo);
+			receiver.Receive(new Command());
+
+			Assert.Empty(server.Sinks);
+			Assert.Empty(heard);
+		}
+
+		[Fact]
 		public void DisposeUnadvisesEverySinkStillThere()
 		{
 			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
