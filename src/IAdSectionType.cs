@@ -188,44 +188,4 @@ namespace ECompositeViewer
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(210)]
 		void ReservedMethod10();
 	}
-
-	/// <summary>
-	/// The viewer hands the host a service handler through this interface. Both methods take the
-	/// handler as a raw COM interface pointer.
-	/// </summary>
-	[Guid("BEB61016-3525-441C-ADB9-404C8EDBCC8C"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	public interface IAdServiceHandler
-	{
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void RequestService([In] ushort usService, [In][MarshalAs(UnmanagedType.Struct)] ref object pvArg);
-	}
-
-	[Guid("899B70A5-962E-41BA-A5B3-264A6D18B2D2"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	public interface IAdServiceHandlerFinder
-	{
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetHandler([In, Out][MarshalAs(UnmanagedType.Interface)] ref IAdServiceHandler ppiHandler);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void SetHandler([In][MarshalAs(UnmanagedType.Interface)] IAdServiceHandler piHandler);
-	}
-
-	/// <summary>
-	/// COM interop does not place inherited members in this interface's vtable. So FocusBand is
-	/// declared again here in the same slot IAdUiMediator uses. Removing it would shift every later
-	/// slot.
-	/// </summary>
-	[Guid("0440EE56-C13E-4448-9D0D-7AFB29E7D9F5"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	public interface IAdUiBandFocusMediator : IAdUiMediator
-	{
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void FocusBand([In][MarshalAs(UnmanagedType.BStr)] string bstrFocusBand, [In] bool bFocused);
-	}
-
-	[Guid("1A49003C-9870-4453-A838-90E086C93F48"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	public interface IAdUiMediator
-	{
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void FocusBand([In][MarshalAs(UnmanagedType.BStr)] string bstrFocusBand, [In] bool bFocused);
-	}
 }
