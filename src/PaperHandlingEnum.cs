@@ -1,0 +1,8 @@
+namespace ECompositeViewer
+{
+	public enum PaperHandlingEnum
+	{
+		CreateDrawables,
+		PaperIsComplete
+	}
+}

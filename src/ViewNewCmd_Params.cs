@@ -1,0 +1,7 @@
+namespace ECompositeViewer
+{
+	public enum ViewNewCmd_Params
+	{
+		ViewNewCmd_Param_Control=1
+	}
+}
