@@ -4,11 +4,10 @@ namespace ECompositeViewer {
     
     
     /// <summary>
-    /// TypeLibTypeAttribute with flag value 2 is TypeLibTypeFlags.FCanCreate, so the runtime lets
-    /// the host create this coclass directly with "new". Every call on the resulting object goes
-    /// through the native viewer.
+    /// TypeLibTypeFlags.FCanCreate lets the host create this coclass directly with "new". Every
+    /// call on the resulting object goes through the native viewer.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("2D65BB9F-FB1B-444D-AC3A-CD7070147CC7")]
     [ComImportAttribute()]
     [ComSourceInterfacesAttribute("ECompositeViewer.IAdViewerEvents\0\0")]

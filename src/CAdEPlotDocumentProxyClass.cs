@@ -8,8 +8,8 @@ namespace ECompositeViewer
 	/// COM coclass wrapper: calls dispatch through the interop layer by DispId, so each DispId must
 	/// match the registered type library or the call reaches the wrong member.
 	/// </summary>
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("54ECA6CC-6968-4A2F-B64A-4D63C8490164")]
 	[ComImport]
 	public class CAdEPlotDocumentProxyClass : IAdEPlotDocument, CAdEPlotDocumentProxy, IAdComProxy

@@ -6,9 +6,9 @@ namespace ECompositeViewer
 	/// <summary>
 	/// Page wrapper, also bound by DispId to the registered type library.
 	/// </summary>
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("B47A619D-03B6-4896-8350-3BA25D5667A8")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class CAdEPlotPageProxyClass : IAdEPlotPage, CAdEPlotPageProxy, IAdComProxy
 	{
@@ -21,11 +21,11 @@ namespace ECompositeViewer
 		public extern virtual void FindInstances([In][MarshalAs(UnmanagedType.BStr)] string node, [In][MarshalAs(UnmanagedType.IDispatch)] object objResource, [MarshalAs(UnmanagedType.IDispatch)] out object pVal);
 
 		/// <summary>
-		/// TypeLibFunc 64 marks this member hidden in the type library.
+		/// TypeLibFunc FHidden marks this member hidden in the type library.
 		/// </summary>
 		[DispId(200)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public extern virtual void _NotifyError([In] int group, [In] int code, [In][MarshalAs(UnmanagedType.Struct)] object Data, [In] bool fatal);
 	}
 }

@@ -256,10 +256,10 @@ namespace ECompositeViewer
         public virtual extern void WaitForPageLoaded();
 
         /// <summary>
-        /// TypeLibFunc(64) is FHidden. The member stays callable but is not shown by type browsers
+        /// FHidden keeps the member callable, but it is not shown by type browsers
         /// or IntelliSense.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1301)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AbortPageLoad();
@@ -268,12 +268,12 @@ namespace ECompositeViewer
         /// bApplicationShutdown lets the native side tell an abort during shutdown apart from an
         /// ordinary abort.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1302)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AbortDocumentLoad([In] bool bApplicationShutdown);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1303)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
@@ -282,17 +282,17 @@ namespace ECompositeViewer
         /// bHandled is passed by reference but marked In only. The marshaler copies the value in
         /// and does not copy back a change made by the native side.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1304)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
@@ -300,22 +300,22 @@ namespace ECompositeViewer
         /// <summary>
         /// X and Y are integers, and bHandled follows the same In-only rule as in _DoExecuteURL.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1308)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1309)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1310)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
@@ -324,7 +324,7 @@ namespace ECompositeViewer
         /// Both coordinates are In and Out, so they are converted in place. Callers must pass
         /// variables they expect to be overwritten.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1311)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
@@ -334,7 +334,7 @@ namespace ECompositeViewer
         /// and for the outside edges. outSideEdges is a single byte, so only values from 0 to 255
         /// can be passed.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1312)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
@@ -343,7 +343,7 @@ namespace ECompositeViewer
         /// This is the inverse direction of _PaperToScreen, and it also overwrites X and Y in
         /// place.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1313)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
@@ -353,7 +353,7 @@ namespace ECompositeViewer
         /// handle.
         /// </summary>
         [DispId(1314)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
@@ -362,48 +362,48 @@ namespace ECompositeViewer
         /// viewer.
         /// </summary>
         [DispId(1404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
         [DispId(1405)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object _GetToolStack();
 
         [DispId(1406)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _InvalidateControl();
 
         [DispId(1407)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _GetPreferences();
 
         [DispId(1408)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _PutPreferences();
 
         [DispId(1409)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _RestoreDefaultPreferences();
 
         [DispId(1410)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
         [DispId(1411)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
         [DispId(1412)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
@@ -413,17 +413,17 @@ namespace ECompositeViewer
         /// native side.
         /// </summary>
         [DispId(1413)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
         /// <summary>
-        /// TypeLibFunc(65) is FHidden combined with FRestricted, so scripting clients cannot bind
+        /// FHidden combined with FRestricted means scripting clients cannot bind
         /// this member. The put__ and get__ names expose a property's accessors as ordinary
         /// methods.
         /// </summary>
         [DispId(1414)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void put__MarkupStatusHighlightVisible([In] bool Visible);
 
@@ -431,11 +431,11 @@ namespace ECompositeViewer
         /// The getter returns its value through an out parameter instead of a return value.
         /// </summary>
         [DispId(1415)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void get__MarkupStatusHighlightVisible(out bool Visible);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2300)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
@@ -443,12 +443,12 @@ namespace ECompositeViewer
         /// <summary>
         /// hwndFocus is a window handle boxed in a VARIANT.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2302)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2303)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ClearLayerExpressions();
@@ -472,17 +472,17 @@ namespace ECompositeViewer
         /// The methods named get__ are indexed property getters written as methods. Each takes a
         /// command name and returns whether that command is enabled, shown or toggled.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandEnabled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2205)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandShown([In] [MarshalAs(UnmanagedType.BStr)] string Command);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2206)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get__CommandToggled([In] [MarshalAs(UnmanagedType.BStr)] string Command);
@@ -492,27 +492,27 @@ namespace ECompositeViewer
         /// the _AddGroup calls built up.
         /// </summary>
         [DispId(2304)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DoEventGroup([In] [MarshalAs(UnmanagedType.Struct)] object vData, [In] bool vbBlock);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _FireEventGroup([In] bool vbBlock);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupEnableUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
         [DispId(2308)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupToggleUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] bool vbBlock);
 
@@ -521,22 +521,22 @@ namespace ECompositeViewer
         /// bools.
         /// </summary>
         [DispId(2309)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupContextMenuItem([In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.BStr)] string Command, [In] [MarshalAs(UnmanagedType.BStr)] string Image, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] [MarshalAs(UnmanagedType.BStr)] string Mnemonic, [In] [MarshalAs(UnmanagedType.BStr)] string Shortcut, [In] int lIndex, [In] int lEnabled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2310)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupSetContextMenuLocation([In] int lVal);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2311)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AddGroupShowContextMenu();
 
         [DispId(2312)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _DisableToolSwitchingBetweenDocuments();
 
@@ -1272,12 +1272,12 @@ namespace ECompositeViewer
         extern void IAdEPlotViewer.WaitForPageLoaded();
 
         /// <summary>
-        /// Hidden members of the explicit interface keep TypeLibFunc(64) on each accessor, because
+        /// Hidden members of the explicit interface keep TypeLibFunc FHidden on each accessor, because
         /// the attribute applies to the accessor and not to the property.
         /// </summary>
         extern string IAdEPlotViewer._ConfigDir
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -1288,7 +1288,7 @@ namespace ECompositeViewer
         /// </summary>
         extern string IAdEPlotViewer._DocumentName
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1297,7 +1297,7 @@ namespace ECompositeViewer
 
         extern bool IAdEPlotViewer._EnableOpen
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -1305,7 +1305,7 @@ namespace ECompositeViewer
 
         extern bool IAdEPlotViewer._EnablePrint
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -1313,7 +1313,7 @@ namespace ECompositeViewer
 
         extern object IAdEPlotViewer._FrameWindow
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -1321,14 +1321,14 @@ namespace ECompositeViewer
 
         extern bool IAdEPlotViewer._IsPrinting
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdEPlotViewer._IsGreeking
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -1339,11 +1339,11 @@ namespace ECompositeViewer
         /// </summary>
         extern string IAdEPlotViewer._LayersOff
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1352,11 +1352,11 @@ namespace ECompositeViewer
 
         extern string IAdEPlotViewer._LayersOn
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1365,7 +1365,7 @@ namespace ECompositeViewer
 
         extern object IAdEPlotViewer._LocalizedResourceHandle
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -1373,11 +1373,11 @@ namespace ECompositeViewer
 
         extern string IAdEPlotViewer._PageDescriptor
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1390,11 +1390,11 @@ namespace ECompositeViewer
         /// </summary>
         extern string IAdEPlotViewer.this[[In] int paramsType]
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1403,11 +1403,11 @@ namespace ECompositeViewer
 
         extern string IAdEPlotViewer._SourcePath
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1416,11 +1416,11 @@ namespace ECompositeViewer
 
         extern object IAdEPlotViewer._StateManager
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1432,10 +1432,10 @@ namespace ECompositeViewer
         /// </summary>
         extern bool IAdEPlotViewer._StreamWhenLoading
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -1443,10 +1443,10 @@ namespace ECompositeViewer
 
         extern bool IAdEPlotViewer._TilesEnabled
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -1454,88 +1454,88 @@ namespace ECompositeViewer
 
         extern string IAdEPlotViewer._View
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._AbortPageLoad();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._AbortDocumentLoad([In] bool bApplicationShutdown);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
         extern object IAdEPlotViewer._Canvas
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         /// <summary>
-        /// Write-only setter flagged hidden and restricted (65), so scripting clients cannot bind
+        /// Write-only setter flagged hidden and restricted, so scripting clients cannot bind
         /// it.
         /// </summary>
         extern string IAdEPlotViewer._FileName
         {
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1544,59 +1544,59 @@ namespace ECompositeViewer
 
         extern object IAdEPlotViewer._SelectedSheets
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdEPlotViewer._GetToolStack();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._InvalidateControl();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._GetPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._PutPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._RestoreDefaultPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.put__MarkupStatusHighlightVisible([In] bool Visible);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer.get__MarkupStatusHighlightVisible(out bool Visible);
 
@@ -1617,7 +1617,7 @@ namespace ECompositeViewer
 
         extern object IAdEPlotViewer._CommandMap
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -1628,7 +1628,7 @@ namespace ECompositeViewer
         /// </summary>
         extern string IAdEPlotViewer._LiteralLayersOn
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1637,22 +1637,22 @@ namespace ECompositeViewer
 
         extern string IAdEPlotViewer._LiteralLayersOff
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._SetupMenu([In] [MarshalAs(UnmanagedType.Struct)] object vHMenu);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._CndShowUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.Struct)] object hwndFocus);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdEPlotViewer._ClearLayerExpressions();
 
@@ -2363,7 +2363,7 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._ConfigDir
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -2371,7 +2371,7 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._DocumentName
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2380,7 +2380,7 @@ namespace ECompositeViewer
 
         extern bool IAdPageViewer2._EnableOpen
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -2388,7 +2388,7 @@ namespace ECompositeViewer
 
         extern bool IAdPageViewer2._EnablePrint
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -2396,7 +2396,7 @@ namespace ECompositeViewer
 
         extern object IAdPageViewer2._FrameWindow
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -2404,25 +2404,25 @@ namespace ECompositeViewer
 
         extern bool IAdPageViewer2._IsPrinting
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern bool IAdPageViewer2._IsGreeking
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         extern string IAdPageViewer2._LayersOff
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2431,11 +2431,11 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._LayersOn
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2444,7 +2444,7 @@ namespace ECompositeViewer
 
         extern object IAdPageViewer2._LocalizedResourceHandle
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -2452,11 +2452,11 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._PageDescriptor
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2465,11 +2465,11 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2.this[[In] int paramsType]
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2478,11 +2478,11 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._SourcePath
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2491,11 +2491,11 @@ namespace ECompositeViewer
 
         extern object IAdPageViewer2._StateManager
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2504,10 +2504,10 @@ namespace ECompositeViewer
 
         extern bool IAdPageViewer2._StreamWhenLoading
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -2515,10 +2515,10 @@ namespace ECompositeViewer
 
         extern bool IAdPageViewer2._TilesEnabled
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -2526,76 +2526,76 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._View
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._AbortPageLoad();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._AbortDocumentLoad([In] bool bApplicationShutdown);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DisplayPage([In] [MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoExecuteURL([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] int index, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoSelectObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoLeaveObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoLeaveURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoOverObject([In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageObjectNode);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._DoOverURL([In] int X, [In] int Y, [In] [MarshalAs(UnmanagedType.IDispatch)] object pIAdPageLink, [In] ref bool bHandled);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._LoadPage([In] [MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._Print([In, ComAliasName("ECompositeViewer.wireHDC")] ref _RemotableHandle dc, [In] double left, [In] double bottom, [In] double right, [In] double top, [In] tagRECT clientRect, [In] bool bkWhite, [In] bool backPageOn, [In] bool maintainAspectRatio, [In] byte outSideEdges);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._SetReaderThreadHandle([In] [MarshalAs(UnmanagedType.Struct)] object hThread);
 
         extern object IAdPageViewer2._Canvas
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -2603,7 +2603,7 @@ namespace ECompositeViewer
 
         extern string IAdPageViewer2._FileName
         {
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2612,59 +2612,59 @@ namespace ECompositeViewer
 
         extern object IAdPageViewer2._SelectedSheets
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._CndUpdateUiItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object State, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IAdPageViewer2._GetToolStack();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._InvalidateControl();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._GetPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._PutPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._RestoreDefaultPreferences();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._SetUICommandToggle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool @checked);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ShowErrorDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._ShowWarningDialog([In] int error_group, [In] int error_number, [In] [MarshalAs(UnmanagedType.BStr)] string function, [In] int line);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2._UIMapCommands([In] int itemID, [In] [MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int bitmap, [In] bool Show);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.put__MarkupStatusHighlightVisible([In] bool Visible);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAdPageViewer2.get__MarkupStatusHighlightVisible(out bool Visible);
 

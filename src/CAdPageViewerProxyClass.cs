@@ -9,40 +9,40 @@ namespace ECompositeViewer
     /// COM coclass wrapper for the page viewer. The DispId values must match the type library,
     /// because late-bound callers dispatch by id rather than by name.
     /// </summary>
-    [Guid("F0640922-CEE7-42EE-BBAF-AE52DEB0EE43"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("F0640922-CEE7-42EE-BBAF-AE52DEB0EE43"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CAdPageViewerProxyClass : IAdPageViewer, CAdPageViewerProxy, IAdComProxy
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]
         public virtual extern void ExecuteCommand([In, MarshalAs(UnmanagedType.BStr)] string bstrCommand);
-        [DispId(0x12e), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x12e), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _AbortDocumentLoad([In] bool bApplicationShutdown);
-        [DispId(301), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(301), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _AbortPageLoad();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x132)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x132)]
         public virtual extern void _DisplayPage([In, MarshalAs(UnmanagedType.BStr)] string bstr_page_descriptor);
         /// <summary>
         /// The page is passed as IDispatch, so any COM page object is accepted here without a
         /// managed type check.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
         public virtual extern void _LoadPage([In, MarshalAs(UnmanagedType.IDispatch)] object pIDispAdPage, [In] bool bPrinting);
         /// <summary>
         /// X and Y are converted in place: the values passed in are overwritten with the converted
         /// ones.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(308)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(308)]
         public virtual extern void _PaperToScreen([In, Out] ref double X, [In, Out] ref double Y);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x135)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x135)]
         public virtual extern void _Print();
-        [DispId(0x139), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x139), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SaveHistory();
-        [TypeLibFunc(0x40), DispId(0x137), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x137), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ScreenToPaper([In, Out] ref double X, [In, Out] ref double Y);
         /// <summary>
         /// Marshalled as a VARIANT struct, so the handle must be boxed in a form COM can carry in a
         /// VARIANT.
         /// </summary>
-        [DispId(312), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(312), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _SetReaderThreadHandle([In, MarshalAs(UnmanagedType.Struct)] object hThread);
         [DispId(0x66), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Print();

@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Event object class. EventType is reached only by casting to IAdViewerEvent_Base, because it
     /// is implemented explicitly.
     /// </summary>
-    [Guid("CE4B8570-8FFD-47F7-8C71-02C0CA1A3947"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("CE4B8570-8FFD-47F7-8C71-02C0CA1A3947"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class CAdViewerEvent_UpdateUiItemClass : IAdViewerEvent_UpdateUiItem, CAdViewerEvent_UpdateUiItem, IAdViewerEvent_Base
     {
         extern string IAdViewerEvent_Base.EventType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Context menu coclass. Items are addressed both by index and by string id, so these two must
     /// stay consistent on the COM side.
     /// </summary>
-    [Guid("0B57BDE6-4CB8-46CD-B175-54884A58CA7A"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("0B57BDE6-4CB8-46CD-B175-54884A58CA7A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class CECContextMenuClass : IAdContextMenu, CECContextMenu
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace ECompositeViewer
     /// <summary>
     /// A single context menu entry that can be given to InsertItem.
     /// </summary>
-    [Guid("0391EFE6-6394-4C9A-BF4F-7D45193D0AD9"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("0391EFE6-6394-4C9A-BF4F-7D45193D0AD9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class CECContextMenuListEntryClass : IAdContextMenuListEntry, CECContextMenuListEntry
     {
         /// <summary>

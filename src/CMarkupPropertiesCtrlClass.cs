@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Markup properties panel. SetViewer is declared twice, once publicly and once explicitly for
     /// IMarkupPropertiesCtrl, so both interfaces bind to the same COM method.
     /// </summary>
-    [Guid("2CAF41E1-0BF9-4C5C-A88E-7AC2890F0EE0"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("2CAF41E1-0BF9-4C5C-A88E-7AC2890F0EE0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class CMarkupPropertiesCtrlClass : IMarkupPropertiesCtrl2, CMarkupPropertiesCtrl, IMarkupPropertiesCtrl
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

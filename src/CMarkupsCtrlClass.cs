@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Markups panel. SetViewer and UpdatePageItem each also have an explicit IMarkupsCtrl
     /// implementation, so calls through either interface reach the COM object.
     /// </summary>
-    [Guid("412AD482-134F-48B4-94C8-47717ECB2419"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("412AD482-134F-48B4-94C8-47717ECB2419"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class CMarkupsCtrlClass : IMarkupsCtrl2, CMarkupsCtrl, IMarkupsCtrl
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

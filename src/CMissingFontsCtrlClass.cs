@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Missing-fonts panel. The viewer must be attached with SetViewer, the only member, before it
     /// can show anything.
     /// </summary>
-    [Guid("AAE77EC2-5357-4B16-A78D-230656444AC0"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("AAE77EC2-5357-4B16-A78D-230656444AC0"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CMissingFontsCtrlClass : IMissingFontsCtrl, CMissingFontsCtrl
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

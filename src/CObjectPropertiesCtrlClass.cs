@@ -9,7 +9,7 @@ namespace ECompositeViewer
     /// Object properties panel. The explicit IObjectPropertiesCtrl.SetViewer lets callers holding
     /// the older interface attach a viewer too.
     /// </summary>
-    [TypeLibType((short) 2), Guid("291C71BA-F67D-4623-8690-2BBB0541E7B3"), ComImport, ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("291C71BA-F67D-4623-8690-2BBB0541E7B3"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class CObjectPropertiesCtrlClass : IObjectPropertiesCtrl2, CObjectPropertiesCtrl, IObjectPropertiesCtrl
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace ECompositeViewer
     /// <summary>
     /// Page navigation panel. It is attached to a viewer through SetViewer.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("B0E29F76-28EE-4E24-8A29-8E01F0FF8F7A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("B0E29F76-28EE-4E24-8A29-8E01F0FF8F7A")]
     public class CPageNavigatorCtrlClass : IAdPageNavigatorCtrl, CPageNavigatorCtrl
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace ECompositeViewer {
     
     
     /// <summary>
-    /// Dual COM interface; 4160 in TypeLibType is FDual (64) plus FDispatchable (4096). Because it
+    /// Dual COM interface; TypeLibType gives FDual plus FDispatchable. Because it
     /// derives from IAdViewer under ComImport, the order of members in this file sets the vtable
     /// slots after the base interface's. Reordering, inserting or removing members shifts every
     /// later slot, and early-bound calls then land on the wrong native method even though the
@@ -12,7 +12,7 @@ namespace ECompositeViewer {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("8A5E1971-62C6-4EA0-B943-6F2833F7AC2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAdDwfViewer : IAdViewer {
         
         /// <summary>

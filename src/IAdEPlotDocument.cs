@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace ECompositeViewer
 {
 	/// <summary>
-	/// Flags 4160 mark this as a dual, dispatchable interface, so members must stay in type-library
+	/// FDual and FDispatchable mark this as a dual, dispatchable interface, so members must stay in type-library
 	/// order for early-bound calls.
 	/// </summary>
 	[Guid("53BE6CEA-C401-48BE-891A-C294A38D37F5")]
 	[ComImport]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAdEPlotDocument
 	{
 		[DispId(100)]

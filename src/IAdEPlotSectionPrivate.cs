@@ -10,8 +10,8 @@ namespace ECompositeViewer
 	/// </summary>
 	[Guid("E0B70246-C3B1-460B-AF98-E93BBBB84050")]
 	[ComImport]
-	[TypeLibType((short)528)]
-	[InterfaceType((short)1)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IAdEPlotSectionPrivate : IAdSectionPrivate
 	{
 		/// <summary>
@@ -57,7 +57,7 @@ namespace ECompositeViewer
 		[DispId(1610743808)]
 		string LiteralLayersOn
 		{
-			[TypeLibFunc((short)65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -66,7 +66,7 @@ namespace ECompositeViewer
 		[DispId(1610743809)]
 		string LiteralLayersOff
 		{
-			[TypeLibFunc((short)65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -75,7 +75,7 @@ namespace ECompositeViewer
 		[DispId(1610743810)]
 		object ObjectNodes
 		{
-			[TypeLibFunc((short)65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
 		}
@@ -83,23 +83,23 @@ namespace ECompositeViewer
 		/// <summary>
 		/// Flag 65 marks these members restricted and hidden; they keep their vtable slots.
 		/// </summary>
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void ClearLayerExpressions();
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void RestoreColors();
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object Select([In] int X, [In] int Y);
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void SetBlackAndWhite();
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void SetClearScale();
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void SwapColors([In] [ComAliasName("stdole.OLE_COLOR")] uint oldColor, [In] [ComAliasName("stdole.OLE_COLOR")] uint newColor);
 	}
 }

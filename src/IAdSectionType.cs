@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace ECompositeViewer
 {
 	/// <summary>
-	/// TypeLibType 0x1040 marks a dual interface, dispatchable plus vtable. Both the member order
+	/// FDual | FDispatchable marks a dual interface, dispatchable plus vtable. Both the member order
 	/// and each DispId must match the viewer's type library, or calls reach the wrong member.
 	/// </summary>
-	[Guid("B62082F1-F5C8-4EBC-806A-B3D43EDF0629"), ComImport, TypeLibType(0x1040)]
+	[Guid("B62082F1-F5C8-4EBC-806A-B3D43EDF0629"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAdSectionType
 	{
 		[DispId(1)]
