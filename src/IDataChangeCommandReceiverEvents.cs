@@ -11,8 +11,8 @@ namespace ECompositeViewer
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataChangeCommandReceiverEvents
 	{
-		void OnRedoStateChange([In] bool a);
+		void OnRedoStateChange([In] bool state);
 
-		void OnUndoStateChange([In] bool a);
+		void OnUndoStateChange([In] bool state);
 	}
 }

@@ -20,22 +20,18 @@ namespace ECompositeViewer
 		{
 		}
 
-		public void OnRedoStateChange(bool a)
+		public void OnRedoStateChange(bool state)
 		{
 			// A sink made for an undo handler also gets redo calls; the null check makes it ignore
 			// them.
 			if (m_OnRedoStateChangeDelegate != null)
-				m_OnRedoStateChangeDelegate(a);
-			else
-				return;
+				m_OnRedoStateChangeDelegate(state);
 		}
 
-		public void OnUndoStateChange(bool a)
+		public void OnUndoStateChange(bool state)
 		{
 			if (m_OnUndoStateChangeDelegate != null)
-				m_OnUndoStateChangeDelegate(a);
-			else
-				return;
+				m_OnUndoStateChangeDelegate(state);
 		}
 
 	} // IDataChangeCommandReceiverEvents_SinkHelper
@@ -54,16 +50,14 @@ namespace ECompositeViewer
 
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
 			// This is the interface ID passed to FindConnectionPoint; it has to match the
 			// component's outgoing event interface.
-			global::System.Guid g = new global::System.Guid(new byte[] { 167, 239, 158, 28, 34, 116, 186, 71, 180, 118, 186, 75, 184, 226, 180, 204 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = tmp;
+			global::System.Guid g = typeof(global::ECompositeViewer.IDataChangeCommandReceiverEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		} // Init
 
-		public void add_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler a)
+		public void add_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler handler)
 		{
 			// add and remove lock the same instance so the list and connection point change
 			// together.
@@ -78,12 +72,12 @@ namespace ECompositeViewer
 				// every sink for every event, whichever handler that sink holds.
 				m_ConnectionPoint.Advise(sh, out(dwCookie));
 				sh.m_dwCookie = dwCookie;
-				sh.m_OnRedoStateChangeDelegate = a;
+				sh.m_OnRedoStateChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sh);
 			}
 		} // add_OnRedoStateChange
 
-		public void remove_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler a)
+		public void remove_OnRedoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler handler)
 		{
 			lock(this)
 			{
@@ -95,7 +89,7 @@ namespace ECompositeViewer
 				for (int i=0; i < len; i++ )
 				{
 					global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = (global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if ((sh.m_OnRedoStateChangeDelegate != null) && (sh.m_OnRedoStateChangeDelegate.Equals(a)))
+					if ((sh.m_OnRedoStateChangeDelegate != null) && (sh.m_OnRedoStateChangeDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -116,7 +110,7 @@ namespace ECompositeViewer
 			}
 		} // remove_OnRedoStateChange
 
-		public void add_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler a)
+		public void add_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler handler)
 		{
 			lock(this)
 			{
@@ -127,12 +121,12 @@ namespace ECompositeViewer
 				int dwCookie;
 				m_ConnectionPoint.Advise(sh, out(dwCookie));
 				sh.m_dwCookie = dwCookie;
-				sh.m_OnUndoStateChangeDelegate = a;
+				sh.m_OnUndoStateChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sh);
 			}
 		} // add_OnUndoStateChange
 
-		public void remove_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler a)
+		public void remove_OnUndoStateChange(global::ECompositeViewer.IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler handler)
 		{
 			lock(this)
 			{
@@ -142,7 +136,7 @@ namespace ECompositeViewer
 				for (int i=0; i < len; i++ )
 				{
 					global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper sh = (global::ECompositeViewer.IDataChangeCommandReceiverEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if ((sh.m_OnUndoStateChangeDelegate != null) && (sh.m_OnUndoStateChangeDelegate.Equals(a)))
+					if ((sh.m_OnUndoStateChangeDelegate != null) && (sh.m_OnUndoStateChangeDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sh.m_dwCookie);

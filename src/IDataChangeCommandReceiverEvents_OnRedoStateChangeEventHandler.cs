@@ -3,5 +3,5 @@ using System.Runtime.InteropServices;
 namespace ECompositeViewer
 {
 	[ComVisible(false)]
-	public delegate void IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler(bool a);
+	public delegate void IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler(bool state);
 }

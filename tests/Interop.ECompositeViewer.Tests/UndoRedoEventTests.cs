@@ -25,7 +25,7 @@ namespace ECompositeViewer.Tests
 		public void AHandlerHearsTheUndoStateChangeAfterACommandIsReceived()
 		{
 			IDataChangeCommandReceiverEvents_Event events = provider;
-			events.OnUndoStateChange += a => heard.Add("undo " + a);
+			events.OnUndoStateChange += state => heard.Add("undo " + state);
 
 			receiver.Receive(new Command());
 
@@ -35,8 +35,8 @@ namespace ECompositeViewer.Tests
 		[Fact]
 		public void EachHandlerHearsOnlyItsOwnEvent()
 		{
-			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
-			provider.add_OnRedoStateChange(a => heard.Add("redo " + a));
+			provider.add_OnUndoStateChange(state => heard.Add("undo " + state));
+			provider.add_OnRedoStateChange(state => heard.Add("redo " + state));
 
 			receiver.Receive(new Command());
 			server.Undo();
@@ -47,7 +47,7 @@ namespace ECompositeViewer.Tests
 		[Fact]
 		public void AHandlerAddedTwiceIsCalledTwiceAndNeedsTwoRemoves()
 		{
-			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler handler = a => heard.Add("undo " + a);
+			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler handler = state => heard.Add("undo " + state);
 			provider.add_OnUndoStateChange(handler);
 			provider.add_OnUndoStateChange(handler);
 
@@ -64,7 +64,7 @@ namespace ECompositeViewer.Tests
 		[Fact]
 		public void RemovingTheLastHandlerReleasesTheConnectionPointAndTheNextAddFindsItAgain()
 		{
-			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler first = a => heard.Add("first " + a);
+			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler first = state => heard.Add("first " + state);
 			provider.add_OnRedoStateChange(first);
 			int references = StandInServer.References(server.HandedOut[0]);
 			provider.remove_OnRedoStateChange(first);
@@ -73,7 +73,7 @@ namespace ECompositeViewer.Tests
 			Assert.Equal(new object[] { 1 }, server.LastCall("Unadvise"));
 			Assert.Equal(references - 1, StandInServer.References(server.HandedOut[0]));
 
-			provider.add_OnRedoStateChange(a => heard.Add("second " + a));
+			provider.add_OnRedoStateChange(state => heard.Add("second " + state));
 			receiver.Receive(new Command());
 			server.Undo();
 
@@ -84,8 +84,8 @@ namespace ECompositeViewer.Tests
 		[Fact]
 		public void RemovingAHandlerWhenNoneIsSubscribedIsIgnored()
 		{
-			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler undo = a => heard.Add("undo " + a);
-			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler redo = a => heard.Add("redo " + a);
+			IDataChangeCommandReceiverEvents_OnUndoStateChangeEventHandler undo = state => heard.Add("undo " + state);
+			IDataChangeCommandReceiverEvents_OnRedoStateChangeEventHandler redo = state => heard.Add("redo " + state);
 
 			provider.remove_OnUndoStateChange(undo);
 			provider.remove_OnRedoStateChange(redo);
@@ -102,8 +102,8 @@ namespace ECompositeViewer.Tests
 		[Fact]
 		public void DisposeUnadvisesEverySinkStillThere()
 		{
-			provider.add_OnUndoStateChange(a => heard.Add("undo " + a));
-			provider.add_OnRedoStateChange(a => heard.Add("redo " + a));
+			provider.add_OnUndoStateChange(state => heard.Add("undo " + state));
+			provider.add_OnRedoStateChange(state => heard.Add("redo " + state));
 			int references = StandInServer.References(server.HandedOut[0]);
 
 			provider.Dispose();
