@@ -626,13 +626,13 @@ namespace ECompositeViewer {
         /// matter to the call.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void SetSaveHistoryOnLoad([In()] bool __MIDL_0032);
+        public virtual extern void SetSaveHistoryOnLoad([In()] bool saveHistory);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SaveDocument([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string doc_name);
         
         /// <summary>
-        /// This indexed getter turns a section Href into an int index. The shown code does not bear
+        /// This indexed getter turns a section Href into an int index. The library does not bear
         /// out a value for an Href that is not found.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -811,7 +811,7 @@ namespace ECompositeViewer {
         extern void IAdECompositeViewerPrivate._doCheckUiMessages();
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        extern void IAdECompositeViewerPrivate.SetSaveHistoryOnLoad([In()] bool __MIDL_0032);
+        extern void IAdECompositeViewerPrivate.SetSaveHistoryOnLoad([In()] bool saveHistory);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern void IAdECompositeViewerPrivate.SaveDocument([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string doc_name);

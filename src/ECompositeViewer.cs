@@ -46,7 +46,7 @@ namespace ECompositeViewer {
         }
         
         /// <summary>
-        /// The unit code comes back as a raw int, and the shown code defines no enum for its
+        /// The unit code comes back as a raw int, and this library defines no enum for its
         /// values.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4)]

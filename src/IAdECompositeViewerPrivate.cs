@@ -54,7 +54,7 @@ namespace ECompositeViewer
 
 		void _doCheckUiMessages();
 
-		void SetSaveHistoryOnLoad([In] bool __MIDL_0032);
+		void SetSaveHistoryOnLoad([In] bool saveHistory);
 
 		void SaveDocument([In][MarshalAs(UnmanagedType.BStr)] string doc_name);
 	}

@@ -156,7 +156,7 @@ namespace ECompositeViewer
 		}
 
 		/// <summary>
-		/// These slots are kept only for layout. The shown code gives them no behaviour.
+		/// These slots are kept only for layout. This library gives them no behaviour.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(201)]
 		void ReservedMethod01();

@@ -41,7 +41,7 @@ namespace ECompositeViewer.Stubs
 
 		public void _doCheckUiMessages() { Log("_doCheckUiMessages"); }
 
-		public void SetSaveHistoryOnLoad(bool __MIDL_0032) { Log("SetSaveHistoryOnLoad", __MIDL_0032); }
+		public void SetSaveHistoryOnLoad(bool saveHistory) { Log("SetSaveHistoryOnLoad", saveHistory); }
 
 		public void SaveDocument(string doc_name) { Log("SaveDocument", doc_name); }
 
